@@ -5,21 +5,21 @@ namespace Com.Selrodex.Onsight.Core {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.selrodex.onsight.core']/interface[@name='AndroidSurfaceView']"
 	[Register ("com/selrodex/onsight/core/AndroidSurfaceView", DoNotGenerateAcw=true)]
-	public interface IAndroidSurfaceView : global::Java.Interop.IJavaPeerable {
+	public interface IAndroidSurfaceView : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrodex.onsight.core']/interface[@name='AndroidSurfaceView']/method[@name='frameAvailable' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("frameAvailable", "(III)V", "GetFrameAvailable_IIIHandler")]
+		[Register ("frameAvailable", "(III)V", "GetFrameAvailable_IIIHandler:Com.Selrodex.Onsight.Core.IAndroidSurfaceViewInvoker, ComSelrodexOnsight")]
 		void FrameAvailable (int p0, int p1, int p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrodex.onsight.core']/interface[@name='AndroidSurfaceView']/method[@name='pause' and count(parameter)=0]"
-		[Register ("pause", "()V", "GetPauseHandler")]
+		[Register ("pause", "()V", "GetPauseHandler:Com.Selrodex.Onsight.Core.IAndroidSurfaceViewInvoker, ComSelrodexOnsight")]
 		void Pause ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrodex.onsight.core']/interface[@name='AndroidSurfaceView']/method[@name='resume' and count(parameter)=0]"
-		[Register ("resume", "()V", "GetResumeHandler")]
+		[Register ("resume", "()V", "GetResumeHandler:Com.Selrodex.Onsight.Core.IAndroidSurfaceViewInvoker, ComSelrodexOnsight")]
 		void Resume ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrodex.onsight.core']/interface[@name='AndroidSurfaceView']/method[@name='surfaceChanged' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
-		[Register ("surfaceChanged", "(II)V", "GetSurfaceChanged_IIHandler")]
+		[Register ("surfaceChanged", "(II)V", "GetSurfaceChanged_IIHandler:Com.Selrodex.Onsight.Core.IAndroidSurfaceViewInvoker, ComSelrodexOnsight")]
 		void SurfaceChanged (int p0, int p1);
 
 	}

@@ -1,0 +1,78 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Selrodex.Onsight.Supportclasses {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrodex.onsight.supportclasses']/class[@name='CoreApi']"
+	[global::Android.Runtime.Register ("com/selrodex/onsight/supportclasses/CoreApi", DoNotGenerateAcw=true)]
+	public partial class CoreApi : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrodex/onsight/supportclasses/CoreApi", typeof (CoreApi));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CoreApi (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.selrodex.onsight.supportclasses']/class[@name='CoreApi.EVideoInitEventType']"
+		[global::Android.Runtime.Register ("com/selrodex/onsight/supportclasses/CoreApi$EVideoInitEventType", DoNotGenerateAcw=true)]
+		public sealed partial class EVideoInitEventType : global::Java.Lang.Enum {
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrodex/onsight/supportclasses/CoreApi$EVideoInitEventType", typeof (EVideoInitEventType));
+
+			internal static IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal EVideoInitEventType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.selrodex.onsight.supportclasses']/class[@name='CoreApi.ESeverity']"
+		[global::Android.Runtime.Register ("com/selrodex/onsight/supportclasses/CoreApi$ESeverity", DoNotGenerateAcw=true)]
+		public sealed partial class ESeverity : global::Java.Lang.Enum {
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrodex/onsight/supportclasses/CoreApi$ESeverity", typeof (ESeverity));
+
+			internal static IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal ESeverity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+	}
+}

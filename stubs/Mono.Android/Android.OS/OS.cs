@@ -1,0 +1,57 @@
+// Stand-in for the Android framework for .NET (Mono.Android): android.os.Handler and Looper, over the Java stand-ins of those names.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.OS {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='android.os']/class[@name='Handler']"
+	[Register ("android/os/Handler", DoNotGenerateAcw=true)]
+	public partial class Handler : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Handler", typeof (Handler));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.os']/class[@name='Handler']/constructor[@name='Handler' and count(parameter)=1]"
+		[Register (".ctor", "(Landroid/os/Looper;)V", "")]
+		public unsafe Handler (global::Android.OS.Looper looper) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Landroid/os/Looper;)V";
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((looper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) looper).Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+		}
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='android.os']/class[@name='Looper']"
+	[Register ("android/os/Looper", DoNotGenerateAcw=true)]
+	public sealed partial class Looper : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Looper", typeof (Looper));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		internal Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public static unsafe global::Android.OS.Looper MainLooper {
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.os']/class[@name='Looper']/method[@name='getMainLooper' and count(parameter)=0]"
+			[Register ("getMainLooper", "()Landroid/os/Looper;", "")]
+			get {
+				const string __id = "getMainLooper.()Landroid/os/Looper;";
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.Looper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the Android framework type of the same name (not available here): only what the
+// library's Java stand-in, the tests and the example use.
+package android.bluetooth;
+
+public abstract class BluetoothGattCallback {
+    public BluetoothGattCallback() {}
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Android framework type of the same name (not available here): only what the
+// library's Java stand-in, the tests and the example use.
+package android.telephony;
+
+public class PhoneStateListener {
+    public PhoneStateListener() {}
+
+    public void onCallStateChanged(int state, String phoneNumber) {}
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Android framework type of the same name (not available here): only what the
+// library's Java stand-in, the tests and the example use.
+package javax.microedition.khronos.opengles;
+
+public interface GL10 {
+}
