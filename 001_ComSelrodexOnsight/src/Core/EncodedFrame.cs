@@ -26,5 +26,26 @@ namespace Com.Selrodex.Onsight.Core {
 		}
 
 		protected EncodedFrame (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.onsight.core']/class[@name='EncodedFrame']/field[@name='data']"
+		[Register ("data")]
+		public byte[] Data {
+			get {
+				const string __id = "data.[B";
+
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return (byte[]) JNIEnv.GetArray (__v.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.onsight.core']/class[@name='EncodedFrame']/field[@name='timestamp']"
+		[Register ("timestamp")]
+		public long Timestamp {
+			get {
+				const string __id = "timestamp.J";
+
+				return _members.InstanceFields.GetInt64Value (__id, this);
+			}
+		}
 	}
 }

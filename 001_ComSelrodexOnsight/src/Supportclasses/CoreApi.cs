@@ -48,6 +48,17 @@ namespace Com.Selrodex.Onsight.Supportclasses {
 				get { return _members.ManagedPeerType; }
 			}
 
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.onsight.supportclasses']/class[@name='CoreApi.EVideoInitEventType']/field[@name='VIDEO_INIT_STARTED']"
+			[Register ("VIDEO_INIT_STARTED")]
+			public static global::Com.Selrodex.Onsight.Supportclasses.CoreApi.EVideoInitEventType VideoInitStarted {
+				get {
+					const string __id = "VIDEO_INIT_STARTED.Lcom/selrodex/onsight/supportclasses/CoreApi$EVideoInitEventType;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Onsight.Supportclasses.CoreApi.EVideoInitEventType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
 			internal EVideoInitEventType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
 
@@ -70,6 +81,17 @@ namespace Com.Selrodex.Onsight.Supportclasses {
 
 			protected override global::System.Type ThresholdType {
 				get { return _members.ManagedPeerType; }
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.onsight.supportclasses']/class[@name='CoreApi.ESeverity']/field[@name='INFO']"
+			[Register ("INFO")]
+			public static global::Com.Selrodex.Onsight.Supportclasses.CoreApi.ESeverity Info {
+				get {
+					const string __id = "INFO.Lcom/selrodex/onsight/supportclasses/CoreApi$ESeverity;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Onsight.Supportclasses.CoreApi.ESeverity> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
 			}
 
 			internal ESeverity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}

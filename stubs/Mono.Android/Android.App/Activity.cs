@@ -28,5 +28,15 @@ namespace Android.App {
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.app']/class[@name='Activity']/method[@name='setDisplayRotation' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setDisplayRotation", "(I)V", "")]
+		public unsafe void SetDisplayRotation (int rotation)
+		{
+			const string __id = "setDisplayRotation.(I)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (rotation);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
 	}
 }

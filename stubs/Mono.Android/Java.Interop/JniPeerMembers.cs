@@ -130,34 +130,44 @@ namespace Java.Interop {
 		IntPtr H (IJavaPeerable self) => self.PeerReference.Handle;
 		IntPtr M (string id) => members.Id (id, false, false);
 
+		/// <summary>Where a non-virtual call goes: the most derived bound class of the peer (its own JniPeerMembers, the
+		/// threshold class of Mono.Android), so a bound subclass's Java override runs; else this members' class.</summary>
+		JniPeerMembers N (IJavaPeerable self)
+		{
+			var j = self.JniPeerMembers;
+			return j != null && j != members && members.ManagedPeerType.IsAssignableFrom (j.ManagedPeerType) ? j : members;
+		}
+		IntPtr NC (IJavaPeerable self) => N (self).Class;
+		IntPtr NM (IJavaPeerable self, string id) => N (self).Id (id, false, false);
+
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			if (Virtual (self)) JNIEnv.CallVoidMethod (H (self), M (encodedMember), (JValue*) parameters);
-			else JNIEnv.CallNonvirtualVoidMethod (H (self), members.Class, M (encodedMember), (JValue*) parameters);
+			else JNIEnv.CallNonvirtualVoidMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
 		}
 
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Virtual (self) ? JNIEnv.CallBooleanMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualBooleanMethod (H (self), members.Class, M (encodedMember), (JValue*) parameters);
+				: JNIEnv.CallNonvirtualBooleanMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
 
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			JNIEnv.CallBooleanMethod (H (self), M (encodedMember), (JValue*) parameters);
 
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Virtual (self) ? JNIEnv.CallIntMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualIntMethod (H (self), members.Class, M (encodedMember), (JValue*) parameters);
+				: JNIEnv.CallNonvirtualIntMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
 
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Virtual (self) ? JNIEnv.CallLongMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualLongMethod (H (self), members.Class, M (encodedMember), (JValue*) parameters);
+				: JNIEnv.CallNonvirtualLongMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
 
 		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Virtual (self) ? JNIEnv.CallFloatMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualFloatMethod (H (self), members.Class, M (encodedMember), (JValue*) parameters);
+				: JNIEnv.CallNonvirtualFloatMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
 
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			new JniObjectReference (Virtual (self) ? JNIEnv.CallObjectMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualObjectMethod (H (self), members.Class, M (encodedMember), (JValue*) parameters), JniObjectReferenceType.Local);
+				: JNIEnv.CallNonvirtualObjectMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters), JniObjectReferenceType.Local);
 	}
 
 	public sealed unsafe class JniStaticMethods {

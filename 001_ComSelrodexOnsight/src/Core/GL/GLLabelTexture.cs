@@ -26,5 +26,18 @@ namespace Com.Selrodex.Onsight.Core.GL {
 		}
 
 		protected GLLabelTexture (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.selrodex.onsight.core.gl']/class[@name='GLLabelTexture']/constructor[@name='GLLabelTexture' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe GLLabelTexture () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 }

@@ -1,0 +1,385 @@
+using System;
+using System.IO;
+using System.Linq;
+using Android.Graphics;
+using Android.Hardware.Camera2;
+using Android.OS;
+using Com.Selrodex.Onsight.Core;
+using Xunit;
+using Camera1 = Android.Hardware.Camera;
+using Utils1 = Com.Selrodex.Onsight.Core.AndroidCamera.CameraUtils;
+using Utils2 = Com.Selrodex.Onsight.Core.AndroidCamera2.CameraUtils;
+using static Com.Selrodex.Onsight.Core.AndroidCaptureManager;
+using Size = Android.Util.Size;
+
+namespace Onsight.Tests
+{
+    public class CameraTests
+    {
+        [Fact]
+        public void Job01_ListCamerasAndAbilities()
+        {
+            Assert.Equal(new[] { "0", "1" }, AndroidCamera.GetAvailableIds().Select(c => c.ToString()));
+            Assert.Equal(new[] { "0", "1" }, AndroidCamera2.GetAvailableIds().Select(c => c.ToString()));
+            Assert.Equal(new[] { 1, 10, 3, 0, 0, 0 }, new[] {
+                AndroidCamera.GetMinIlluminationLevel("0"), AndroidCamera.GetMaxIlluminationLevel("0"), AndroidCamera.GetSupportedIlluminationModes("0"),
+                AndroidCamera2.GetMinIlluminationLevel("1"), AndroidCamera2.GetMaxIlluminationLevel("1"), AndroidCamera2.GetSupportedIlluminationModes("1") });
+
+            Assert.Equal(new[] { "0", "1" }, Utils2.GetCameraIdList());
+            Assert.Equal("0", Utils2.MainCameraId);
+            Assert.NotNull(Utils2.CameraManager);
+            Utils2.UpdateCharacteristicsMap();
+            Assert.NotNull(Utils2.GetCameraCharacteristics("1"));
+            Assert.Equal(new[] { true, false, true, false }, new[] {
+                Utils2.IsFocusAtPointSupported("0"), Utils2.IsFocusAtPointSupported("1"), Utils2.HasIlluminationRing("0"), Utils2.HasIlluminationRing("1") });
+
+            // Preview of the still's aspect: 4:3 on the back camera, 16:9 on the front one.
+            var back = Utils2.ChooseResolutions("0");
+            Assert.Equal("1440x1080 3264x2448", SizeText((Size) back.First) + " " + SizeText((Size) back.Second));
+            var front = Utils2.ChooseResolutions("1");
+            Assert.Equal("1280x720 1920x1080", SizeText((Size) front.First) + " " + SizeText((Size) front.Second));
+
+            try
+            {
+                Assert.True(Utils2.SetIlluminationLevel(7));
+                Assert.False(Utils2.SetIlluminationLevel(11));
+                Assert.Equal(7, Utils2.IlluminationLevel);
+                Utils2.IlluminationState = true;
+                Assert.True(Utils2.IlluminationState);
+            }
+            finally
+            {
+                Utils2.IlluminationState = false;
+                Utils2.SetIlluminationLevel(1);
+            }
+        }
+
+        [Fact]
+        public void Job02_OpenAndCloseEitherBackend()
+        {
+            var camera1 = new AndroidCamera();
+            Assert.False(camera1.Open("7"));
+            Assert.Null(camera1.Id);
+            Assert.True(camera1.Open("1"));
+            Assert.Equal("1 FRONT", camera1.Id + " " + camera1.Facing);
+            Assert.True(camera1.OpenMain());
+            Assert.Equal("0 BACK", camera1.Id + " " + camera1.Facing);
+            camera1.Close(true);
+            Assert.Null(camera1.Id);
+            Assert.Null(camera1.Facing);
+
+            var camera2 = new AndroidCamera2();
+            camera2.UpdateAvailability();
+            Assert.False(camera2.Open("7"));
+            Assert.True(camera2.Open("1"));
+            Assert.Equal("1 FRONT", camera2.Id + " " + camera2.Facing);
+            Assert.True(camera2.OpenMain());
+            Assert.Equal("0 BACK", camera2.Id + " " + camera2.Facing);
+            camera2.Close(false);
+            Assert.Null(camera2.Id);
+        }
+
+        [Fact]
+        public void Job03_PreviewRoutingAndOrientation()
+        {
+            var camera = new AndroidCamera();
+            Assert.True(camera.OpenMain());
+            try
+            {
+                camera.SetSurfaceTexture(new SurfaceTexture(3));
+                camera.SetEncodingState(true);
+                camera.Orientation = 450;
+                Assert.Equal(90, camera.Orientation);
+                camera.LockOrientation();
+                camera.Orientation = 180;
+                Assert.Equal(90, camera.Orientation);
+                camera.UnlockOrientation(270);
+                Assert.Equal(270, camera.Orientation);
+            }
+            finally
+            {
+                camera.Close(true);
+            }
+        }
+
+        [Fact]
+        public void Job04_ZoomAndFocus()
+        {
+            var camera = new AndroidCamera2();
+            var handler = new AndroidCamera2.CameraThreadHandler(camera, Looper.MainLooper);
+            Assert.True(camera.Open("0"));
+            try
+            {
+                Assert.Equal(3f, camera.MaxDigitalZoom);
+                camera.ZoomFactor = 9f;
+                Assert.Equal(3f, camera.ZoomFactor);
+                camera.ZoomFactor = 0.5f;
+                Assert.Equal(1f, camera.ZoomFactor);
+
+                // The handler reports whether a focus point was set before clearing it.
+                camera.SetFocusAtPoint(0.25f, 0.75f);
+                Assert.True(handler.ClearFocusAtPoint());
+                camera.SetFocusAtPoint(0.25f, 0.75f);
+                camera.ClearFocusAtPoint();
+                Assert.False(handler.ClearFocusAtPoint());
+
+                Assert.True(camera.Open("1"));
+                Assert.Equal(2f, camera.MaxDigitalZoom);
+                camera.SetFocusAtPoint(0.5f, 0.5f);
+                Assert.False(handler.ClearFocusAtPoint());
+            }
+            finally
+            {
+                camera.Close(true);
+            }
+        }
+
+        [Fact]
+        public void Job05_FlashAndIlluminationOnTheBackCamera()
+        {
+            var camera = new AndroidCamera2();
+            var handler = new AndroidCamera2.CameraThreadHandler(camera, Looper.MainLooper);
+            Assert.True(camera.OpenMain());
+            try
+            {
+                Assert.Same(AndroidCameraFlashMode.Off, camera.FlashMode);
+                camera.FlashMode = AndroidCameraFlashMode.On;
+                Assert.Same(AndroidCameraFlashMode.On, camera.FlashMode);
+
+                Assert.Equal(1, camera.IlluminationLevel);
+                Assert.True(camera.SetIlluminationLevel(10));
+                Assert.False(camera.SetIlluminationLevel(11));
+                Assert.False(camera.SetIlluminationLevel(0));
+                Assert.Equal(10, camera.IlluminationLevel);
+
+                camera.IlluminationMode = true;
+                Assert.True(camera.IlluminationMode);
+                Assert.True(Utils2.IlluminationState);
+                Assert.False(handler.TorchState);
+                camera.SetFlashTrackIllumMode(true);
+                Assert.True(handler.TorchState);
+                camera.SetFlashTrackIllumMode(false);
+                Assert.False(handler.TorchState);
+            }
+            finally
+            {
+                camera.IlluminationMode = false;
+                camera.Close(true);
+                Utils2.SetIlluminationLevel(1);
+            }
+        }
+
+        [Fact]
+        public void Job06_TakeStillWithABackend()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "camera-still-" + Guid.NewGuid().ToString("N") + ".jpg");
+            var camera = new AndroidCamera2();
+            Assert.False(camera.CaptureStillImage(path, 80));
+            Assert.Equal(StillErrorCameraFailure, camera.StillImageError);
+            Assert.True(camera.OpenMain());
+            try
+            {
+                Assert.Equal("3264x2448", ResText(camera.GetStillImageResolutions(0)));
+                Assert.Null(camera.GetStillImageResolutions(6));
+                camera.SetStillImageAspect(16f / 9f);
+                Assert.Equal("3264x1836", ResText(camera.CurrentStillResolution));
+                camera.SetStillImageMaxHeight(1080f);
+                Assert.Equal("1920x1080", ResText(camera.CurrentStillResolution));
+                Assert.False(camera.SetStillImageResolutionByProfile(new Resolution(1000, 1000)));
+                Assert.True(camera.SetStillImageResolutionByProfile(new Resolution(640, 480)));
+
+                Assert.True(camera.CaptureStillImage(path, 80));
+                Assert.Equal(StillImageCaptureProgressStopped, camera.GetStillImageState(1000));
+                Assert.Equal(StillErrorNone, camera.StillImageError);
+                Assert.Equal(Tuple.Create(640, 480), JpegSize(File.ReadAllBytes(path)));
+
+                string unwritable = Path.Combine(Path.GetTempPath(), "no-such-dir-" + Guid.NewGuid().ToString("N"), "still.jpg");
+                Assert.False(camera.CaptureStillImage(unwritable, 80));
+                Assert.Equal(StillImageCaptureProgressError, camera.GetStillImageState(1000));
+                Assert.Equal(StillErrorDiskWriteFailure, camera.StillImageError);
+            }
+            finally
+            {
+                camera.Close(true);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void Job07_FreezeAndOverlay()
+        {
+            var camera = new AndroidCamera();
+            Assert.False(camera.SetFreeze(true));
+            Assert.False(camera.Freeze);
+            Assert.True(camera.Open("1"));
+            camera.SetOverlay(true, 2, "47.1N 8.5E", 24, true);
+            Assert.True(camera.SetFreeze(true));
+            Assert.True(camera.Freeze);
+            Assert.True(camera.SetFreeze(false));
+            Assert.False(camera.Freeze);
+            camera.SetFreeze(true);
+            camera.Close(true);
+            Assert.False(camera.Freeze);
+        }
+
+        [Fact]
+        public void Job08_Camera1ParameterHelpers()
+        {
+            var device = new Camera1();
+            var sizes = new[] { new Camera1.Size(device, 1920, 1080), new Camera1.Size(device, 1280, 720), new Camera1.Size(device, 640, 480) };
+            Assert.Equal("1280x720", ResText(Utils1.ChooseResolution(sizes, new Resolution(1920, 1080), 1280 * 720, false)));
+            Assert.Equal("1920x1080", ResText(Utils1.ChooseResolution(sizes, null, Utils1.NoPixelMaximum, false)));
+            Assert.True(Utils1.SupportsMode("macro", new[] { "auto", "macro" }));
+            Assert.False(Utils1.SupportsMode("infinity", new[] { "auto", "macro" }));
+            Assert.Contains("java.lang.Exception: boom", Utils1.GetExceptionStackTraceString(new Java.Lang.Exception("boom")));
+            Assert.Equal(3, Utils1.GetSupportedIlluminationModes(0));
+
+            var p = new Camera1.Parameters();
+            p.Set("preview-size-values", "1920x1080,1440x1080,640x480");
+            p.Set("picture-size-values", "3264x2448,1920x1080");
+            p.Set("preview-frame-rate-values", "15,24,30");
+            p.Set("preview-fps-range-values", "(15000,15000),(7000,30000),(30000,30000)");
+            p.Set("focus-mode-values", "auto,macro");
+            p.Set("auto-exposure-lock-supported", "true");
+
+            Assert.Equal("1440x1080", ResText(Utils1.ChoosePreviewResolution(0, p, new Resolution(1280, 960), Utils1.NoPixelMaximum)));
+            Assert.Equal("1440x1080", p.Get("preview-size"));
+            Assert.Equal("1920x1080", ResText(Utils1.ChoosePictureResolution(0, p, new Resolution(3264, 2448), 3000000)));
+            Assert.Equal(24, Utils1.ChooseFps(0, 25, p, 0));
+            Assert.Equal(15, Utils1.ChooseFps(0, 30, p, 20));
+            Assert.Equal("15", p.Get("preview-frame-rate"));
+            Assert.Equal(30, Utils1.ChooseFpsRange(0, 30, p, 0));
+            Assert.Equal("30000,30000", p.Get("preview-fps-range"));
+            Assert.Equal(30, Utils1.ChooseFpsRange(0, 20, p, 0));
+            Assert.Equal("7000,30000", p.Get("preview-fps-range"));
+            Assert.True(Utils1.ChooseFocusMode(p, "macro"));
+            Assert.False(Utils1.ChooseFocusMode(p, "infinity"));
+            Assert.Equal("macro", p.Get("focus-mode"));
+            Utils1.LockAewb(0, 3, p, true);
+            Assert.Equal("true", p.Get("auto-exposure-lock"));
+            Assert.Null(p.Get("auto-whitebalance-lock"));
+        }
+
+        [Fact]
+        public void Job09_Camera2DeviceAndSessionPlumbing()
+        {
+            Assert.Equal("SET_TORCH_STATE", AndroidCamera2.CameraMsgType.SetTorchState.ToString());
+            Assert.Equal("STILL_PICTURE_TAKEN", AndroidCamera2.CaptureState.StillPictureTaken.ToString());
+
+            var camera = new AndroidCamera2();
+            var handler = new AndroidCamera2.CameraThreadHandler(camera, Looper.MainLooper);
+            Assert.Equal(-1, handler.CameraFacing);
+            Assert.True(handler.SetCameraId("1"));
+            Assert.Equal("1", handler.CameraId);
+            Assert.Equal(0, handler.CameraFacing);
+            Assert.True(handler.OpenMainCamera());
+            Assert.Equal(1, handler.CameraFacing);
+            Assert.True(handler.SetFlashMode(AndroidCameraFlashMode.On));
+            Assert.True(handler.SetTorchState("0", true));
+            Assert.False(handler.SetTorchState("1", true));
+            Assert.True(handler.ReleaseCamera(true, null));
+            Assert.False(handler.ReleaseCamera(true, null));
+
+            var sizes = Utils2.ChooseResolutions("0");
+            var back = new AndroidCamera2.CameraDeviceState(camera, handler, Utils2.GetCameraCharacteristics("0"), (Size) sizes.First, (Size) sizes.Second);
+            Assert.Null(back.PreviewRequestBuilder);
+            Assert.Null(back.CreateStillCaptureRequestBuilder());
+            back.OnOpened(null);
+            Assert.NotNull(back.PreviewRequestBuilder);
+            Assert.NotNull(back.CreateStillCaptureRequestBuilder());
+            Assert.True(back.SetTorchState(true));
+            var session = new AndroidCamera2.CaptureSessionState(camera, handler, back);
+            session.OnConfigured(null);
+            session.StartCaptureProcess();
+            back.OnImageAvailable(null);
+            new AndroidCamera2.StillCaptureSessionCallback(camera, session);
+            session.EndCaptureProcess();
+            session.Close();
+            back.OnError(null, (CameraError) 4);
+            Assert.Null(back.PreviewRequestBuilder);
+
+            var front = new AndroidCamera2.CameraDeviceState(camera, handler, Utils2.GetCameraCharacteristics("1"), (Size) sizes.First, (Size) sizes.Second);
+            front.OnOpened(null);
+            Assert.False(front.SetTorchState(true));
+            Assert.False(front.SetFlashMode(AndroidCameraFlashMode.On));
+            front.OnDisconnected(null);
+            Assert.Null(front.PreviewRequestBuilder);
+        }
+
+        [Fact]
+        public void Job09_Camera1CallbacksFinishAStill()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "camera1-still-" + Guid.NewGuid().ToString("N") + ".jpg");
+            var camera = new AndroidCamera();
+            new AndroidCamera.AndroidCameraHandler(Looper.MainLooper, camera);
+            Assert.True(camera.Open("1"));
+            try
+            {
+                camera.OnAutoFocusMoving(true, null);
+                camera.OnAutoFocus(true, null);
+                Assert.True(camera.CaptureStillImage(path, 90));
+                camera.OnShutter();
+                Assert.Equal(StillImageCaptureProgressCapturing, camera.GetStillImageState(0));
+                var picture = new byte[] { 0xFF, 0xD8, 1, 2, 3, 0xFF, 0xD9 };
+                camera.OnPictureTaken(picture, null);
+                Assert.Equal(StillImageCaptureProgressStopped, camera.GetStillImageState(0));
+                Assert.Equal(picture, File.ReadAllBytes(path));
+            }
+            finally
+            {
+                camera.Close(true);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void Reopen_ResetsControlsAndRangesFollowTheCamera()
+        {
+            var camera = new AndroidCamera();
+            Assert.True(camera.Open("0"));
+            try
+            {
+                camera.ZoomFactor = 2f;
+                camera.FlashMode = AndroidCameraFlashMode.On;
+                Assert.True(camera.SetIlluminationLevel(5));
+
+                Assert.True(camera.Open("1"));
+                Assert.Equal(1f, camera.ZoomFactor);
+                Assert.Same(AndroidCameraFlashMode.Off, camera.FlashMode);
+                Assert.Equal(0, camera.IlluminationLevel);
+
+                // The front camera has no flash and no ring.
+                camera.FlashMode = AndroidCameraFlashMode.On;
+                Assert.Same(AndroidCameraFlashMode.Off, camera.FlashMode);
+                Assert.False(camera.SetIlluminationLevel(1));
+            }
+            finally
+            {
+                camera.Close(true);
+                Utils2.SetIlluminationLevel(1);
+            }
+        }
+
+        static string SizeText(Size size) => size.Width + "x" + size.Height;
+
+        static string ResText(Resolution resolution) => resolution == null ? null : resolution.Width + "x" + resolution.Height;
+
+        // Width and height from the first SOF0/SOF1/SOF2 segment; the file must start with the JPEG magic FF D8.
+        static Tuple<int, int> JpegSize(byte[] jpeg)
+        {
+            Assert.True(jpeg.Length > 4 && jpeg[0] == 0xFF && jpeg[1] == 0xD8, "not a JPEG");
+            int i = 2;
+            while (i + 9 < jpeg.Length)
+            {
+                Assert.Equal(0xFF, jpeg[i]);
+                byte marker = jpeg[i + 1];
+                if (marker >= 0xC0 && marker <= 0xC2)
+                {
+                    return Tuple.Create((jpeg[i + 7] << 8) | jpeg[i + 8], (jpeg[i + 5] << 8) | jpeg[i + 6]);
+                }
+                i += 2 + ((jpeg[i + 2] << 8) | jpeg[i + 3]);
+            }
+            throw new InvalidDataException("no SOF segment");
+        }
+    }
+}

@@ -1,0 +1,398 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Com.Selrodex.Onsight.Core;
+using Com.Selrodex.Onsight.Supportclasses;
+using Xunit;
+using Acm = Com.Selrodex.Onsight.Core.AndroidCaptureManager;
+
+namespace Onsight.Tests
+{
+    public class CaptureManagerTests
+    {
+        // The app's own view: Java calls it through a Proxy and the binding's IAndroidSurfaceViewInvoker handlers.
+        class RecordingView : Java.Lang.Object, IAndroidSurfaceView
+        {
+            public readonly List<string> Calls = new List<string>();
+
+            public void SurfaceChanged(int width, int height) => Calls.Add($"SurfaceChanged {width}x{height}");
+
+            public void FrameAvailable(int source, int width, int height) => Calls.Add($"FrameAvailable {source} {width}x{height}");
+
+            public void Pause() => Calls.Add("Pause");
+
+            public void Resume() => Calls.Add("Resume");
+        }
+
+        // The manager is static Java state: leave it deinitialized and with the default settings.
+        static void Cleanup()
+        {
+            Acm.Deinitialize();
+            Acm.SetView(null);
+            Acm.HasCameraPermission = true;
+            Acm.CameraPreviewOrientation = 0;
+            Acm.SetFlashMode(Acm.FlashModeOff);
+            Acm.SetFocusType(0);
+            Acm.SetFocusLevel(0);
+        }
+
+        // Width and height from a JPEG's SOF marker.
+        internal static (int Width, int Height) JpegSize(string path)
+        {
+            byte[] b = File.ReadAllBytes(path);
+            Assert.True(b.Length > 4 && b[0] == 0xFF && b[1] == 0xD8, "no JPEG SOI marker");
+            for (int i = 2; i + 8 < b.Length;)
+            {
+                byte m = b[i + 1];
+                if (b[i] == 0xFF && m >= 0xC0 && m <= 0xCF && m != 0xC4 && m != 0xC8 && m != 0xCC)
+                {
+                    return ((b[i + 7] << 8) | b[i + 8], (b[i + 5] << 8) | b[i + 6]);
+                }
+                i += b[i] == 0xFF ? 2 + ((b[i + 2] << 8) | b[i + 3]) : 1;
+            }
+            throw new InvalidDataException("no SOF marker");
+        }
+
+        [Fact]
+        public void Job10_StartStopPauseResume()
+        {
+            var view = new RecordingView();
+            try
+            {
+                Assert.False(Acm.OpenMainCamera());
+                Acm.Initialize(7);
+                Assert.True(Acm.HasCameraPermission);
+                Acm.UpdateAvailability();
+                Acm.NotifyVideoDeviceAvailabilityEvent();
+                Acm.NotifyVideoSourceEvent(CoreApi.EVideoInitEventType.VideoInitStarted, CoreApi.ESeverity.Info);
+                Assert.Equal("VIDEO_INIT_STARTED", CoreApi.EVideoInitEventType.VideoInitStarted.ToString());
+                Assert.Equal("INFO", CoreApi.ESeverity.Info.ToString());
+                Acm.SetView(view);
+                Assert.True(Acm.OpenMainCamera());
+                Assert.True(Acm.StartCameraPreview());
+
+                Acm.OnPause();
+                Assert.Null(Acm.CameraId);
+                Assert.False(Acm.IsCameraPreviewing);
+                Assert.False(Acm.OpenCamera("0"));
+                Acm.OnResume();
+                Assert.Equal("0", Acm.CameraId);
+                Assert.True(Acm.IsCameraPreviewing);
+                Assert.Contains("Pause", view.Calls);
+                Assert.Equal("Resume", view.Calls[view.Calls.IndexOf("Pause") + 1]);
+
+                Acm.Deinitialize();
+                Assert.Null(Acm.CameraId);
+                Assert.False(Acm.IsCameraPreviewing);
+                Assert.False(Acm.OpenCamera("0"));
+
+                Acm.Initialize(7);
+                Acm.HasCameraPermission = false;
+                Assert.False(Acm.OpenMainCamera());
+                Acm.HasCameraPermission = true;
+                Assert.True(Acm.OpenMainCamera());
+            }
+            finally
+            {
+                Cleanup();
+            }
+        }
+
+        [Fact]
+        public void Job11_ChooseAndOpenCamera()
+        {
+            try
+            {
+                Acm.Initialize(0);
+                Assert.Equal(new[] { "0", "1" }, Acm.GetCameraIds().Select(id => id.ToString()));
+                Assert.Null(Acm.CameraId);
+                Assert.False(Acm.IsUsingMainCamera);
+
+                Assert.True(Acm.OpenMainCamera());
+                Assert.Equal("0", Acm.CameraId);
+                Assert.True(Acm.IsUsingMainCamera);
+                Assert.False(Acm.UsingFrontCamera());
+
+                Assert.True(Acm.OpenCamera("1"));
+                Assert.Equal("1", Acm.CameraId);
+                Assert.False(Acm.IsUsingMainCamera);
+                Assert.True(Acm.UsingFrontCamera());
+
+                Assert.False(Acm.OpenCamera("9"));
+                Assert.False(Acm.OpenCamera(null));
+                Assert.Equal("1", Acm.CameraId);
+            }
+            finally
+            {
+                Cleanup();
+            }
+        }
+
+        [Fact]
+        public void Job12_PreviewViewAndOrientation()
+        {
+            var view = new RecordingView();
+            var renderer = new AndroidRenderer(new Android.Content.Context(), false);
+            var activity = new Android.App.Activity();
+            try
+            {
+                Acm.Initialize(0);
+                Acm.SetView(view);
+                Assert.Same(view, Acm.SurfaceView);
+                Assert.False(Acm.StartCameraPreview());
+
+                Assert.True(Acm.OpenMainCamera());
+                Assert.True(Acm.StartCameraPreview());
+                Assert.True(Acm.IsCameraPreviewing);
+                Assert.Equal(new[] { "SurfaceChanged 1440x1080", $"FrameAvailable {AndroidSurfaceView.SourceCaptureManager} 1440x1080" }, view.Calls);
+
+                // The camera's texture reaches the renderer at the preview size; a freeze keeps that frame.
+                Acm.UpdateCameraSurfaceTexture(new Android.Graphics.SurfaceTexture(5));
+                var live = renderer.TakeFreezeSnapshot(0, 1f);
+                Assert.Equal((1440, 1080), (live.Width, live.Height));
+                Assert.True(Acm.Freeze(true));
+                Assert.Equal(1080, renderer.TakeFreezeSnapshot(90, 1f).Width);
+                Assert.True(Acm.Freeze(false));
+
+                // A running preview moves over to the front camera at its own size.
+                view.Calls.Clear();
+                Assert.True(Acm.OpenCamera("1"));
+                Assert.Equal("SurfaceChanged 1280x720", view.Calls.First());
+
+                Assert.True(Acm.StopCameraPreview(false));
+                Assert.False(Acm.IsCameraPreviewing);
+                Assert.Equal("1", Acm.CameraId);
+                Assert.False(Acm.StopCameraPreview(true));
+                Assert.Null(Acm.CameraId);
+                Assert.False(Acm.Freeze(true));
+
+                Assert.Equal(3, Acm.ConvertFromOrientationToRotation(270));
+                Assert.Equal(0, Acm.ConvertFromOrientationToRotation(-360));
+                Assert.Equal(180, Acm.ConvertRotationToOrientation(2));
+                Assert.Equal(90, Acm.ConvertRotationToOrientation(5));
+                Acm.CameraPreviewOrientation = 100;
+                Assert.Equal(90, Acm.CameraPreviewOrientation);
+                activity.SetDisplayRotation(3);
+                Acm.SetCameraPreviewOrientation(activity);
+                Assert.Equal(270, Acm.CameraPreviewOrientation);
+            }
+            finally
+            {
+                Cleanup();
+            }
+        }
+
+        [Fact]
+        public void Job13_CameraControls()
+        {
+            try
+            {
+                Acm.Initialize(0);
+                Assert.True(Acm.OpenMainCamera());
+                Assert.Equal(20, Acm.MaxZoomLevel);
+                Assert.True(Acm.SetZoom(5));
+                Assert.Equal(1.5f, Acm.ZoomFactor, 3);
+                var zoom = new Acm.ZoomThread();
+                zoom.SetZoomDir(4);
+                zoom.Run();
+                Assert.Equal(1.6f, Acm.ZoomFactor, 3);
+                Assert.True(Acm.SetZoomFactor(2.5f));
+                Assert.Equal(2.5f, Acm.ZoomFactor, 3);
+
+                Assert.True(Acm.SetFlashMode(Acm.FlashModeAuto));
+                Assert.Equal(Acm.FlashModeAuto, Acm.FlashMode);
+
+                Assert.True(Acm.SetFocusType(2));
+                Assert.Equal(2, Acm.FocusType);
+                Assert.True(Acm.SetFocusLevel(40));
+                Assert.Equal(40, Acm.FocusLevel);
+                Assert.True(Acm.IsFocusAtPointSupported);
+                Assert.True(Acm.SetFocusAtPoint(10, 20));
+                Assert.True(Acm.ClearFocusAtPoint());
+                Assert.False(Acm.ClearFocusAtPoint());
+
+                Assert.True(Acm.SetIlluminationState(true));
+                Assert.True(Acm.IlluminationState);
+                Assert.True(Acm.SetIlluminationLevel(Acm.GetMaxIlluminationLevel("0")));
+                Assert.Equal(10, Acm.IlluminationLevel);
+                Assert.Equal(1, Acm.GetMinIlluminationLevel("0"));
+                Assert.NotEqual(0, Acm.GetSupportedIlluminationModes("0"));
+                Assert.True(Acm.SetIlluminationState(false));
+                Assert.True(Acm.SetIlluminationLevel(1));
+            }
+            finally
+            {
+                Cleanup();
+            }
+        }
+
+        [Fact]
+        public void CameraControls_ClampAndRefuseOutsideTheOpenCamerasRange()
+        {
+            try
+            {
+                Acm.Initialize(0);
+                Assert.True(Acm.OpenMainCamera());
+                Assert.False(Acm.SetZoom(50));
+                Assert.Equal(3f, Acm.ZoomFactor, 3);
+                Assert.False(Acm.SetZoomFactor(0.5f));
+                Assert.Equal(1f, Acm.ZoomFactor, 3);
+                var zoom = new Acm.ZoomThread();
+                zoom.SetZoomDir(-1);
+                zoom.Run();
+                Assert.Equal(1f, Acm.ZoomFactor, 3);
+                Assert.False(Acm.SetFlashMode(7));
+                Assert.False(Acm.SetFocusLevel(101));
+                Assert.False(Acm.SetFocusType(-1));
+                Assert.False(Acm.SetFocusAtPoint(-1, 5));
+                Assert.False(Acm.SetIlluminationLevel(11));
+                Assert.False(Acm.SetIlluminationLevel(0));
+
+                // The front camera: digital zoom to 2, no flash, no focus at a point, no illumination ring.
+                Assert.True(Acm.SetFlashMode(Acm.FlashModeOn));
+                Assert.True(Acm.OpenCamera("1"));
+                Assert.Equal(10, Acm.MaxZoomLevel);
+                Assert.False(Acm.SetZoomFactor(3f));
+                Assert.Equal(2f, Acm.ZoomFactor, 3);
+                Assert.Equal(Acm.FlashModeOff, Acm.FlashMode);
+                Assert.False(Acm.SetFlashMode(Acm.FlashModeAuto));
+                Assert.False(Acm.IsFocusAtPointSupported);
+                Assert.False(Acm.SetFocusAtPoint(10, 20));
+                Assert.False(Acm.SetIlluminationState(true));
+                Assert.False(Acm.IlluminationState);
+
+                Acm.StopCameraPreview(true);
+                Assert.False(Acm.SetFocus(1));
+                Assert.False(Acm.SetIlluminationLevel(5));
+            }
+            finally
+            {
+                Cleanup();
+            }
+        }
+
+        [Fact]
+        public void Job14_TakeStillAndFollowProgress()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "capture-still-" + Guid.NewGuid().ToString("N") + ".jpg");
+            try
+            {
+                Acm.Initialize(0);
+                Assert.True(Acm.OpenMainCamera());
+                Assert.Equal((3264, 2448), (Acm.CurrentStillResolution.Width, Acm.CurrentStillResolution.Height));
+                var resolutions = Enumerable.Range(0, 10).Select(Acm.GetStillImageResolutions).TakeWhile(r => r != null).ToList();
+                Assert.Equal(6, resolutions.Count);
+                Assert.Equal((640, 480), (resolutions[5].Width, resolutions[5].Height));
+
+                Assert.True(Acm.SetStillImageResolution(16 / 9f));
+                Assert.Equal((3264, 1836), (Acm.CurrentStillResolution.Width, Acm.CurrentStillResolution.Height));
+                Assert.True(Acm.SetStillImageResolutionByProfile(640, 480));
+                Assert.False(Acm.SetStillImageResolutionByProfile(641, 480));
+                Assert.Equal(640, Acm.CurrentStillResolution.Width);
+
+                Assert.True(Acm.CaptureStill(path, 85));
+                Assert.Equal(Acm.StillImageCaptureProgressStopped, Acm.GetStillImageState(1000));
+                Assert.Equal(Acm.StillErrorNone, Acm.StillImageError);
+                Assert.Equal((640, 480), JpegSize(path));
+            }
+            finally
+            {
+                Acm.SetStillImageResolution(4 / 3f);
+                Cleanup();
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void CaptureStill_ReportsCameraAndDiskWriteErrors()
+        {
+            string unwritable = Path.Combine(Path.GetTempPath(), "no-such-dir-" + Guid.NewGuid().ToString("N"), "still.jpg");
+            try
+            {
+                Acm.Initialize(0);
+                Assert.False(Acm.CaptureStill(unwritable, 90));
+                Assert.Equal(Acm.StillErrorCameraFailure, Acm.StillImageError);
+                Assert.Equal(Acm.StillImageCaptureProgressError, Acm.GetStillImageState(0));
+                Assert.Null(Acm.CurrentStillResolution);
+                Assert.False(Acm.SetStillImageResolution(4 / 3f));
+
+                Assert.True(Acm.OpenMainCamera());
+                Assert.True(Acm.SetStillImageResolutionByProfile(640, 480));
+                Assert.False(Acm.CaptureStill(unwritable, 90));
+                Assert.Equal(Acm.StillErrorDiskWriteFailure, Acm.StillImageError);
+                Assert.Equal(Acm.StillImageCaptureProgressError, Acm.GetStillImageState(0));
+                Assert.False(File.Exists(unwritable));
+            }
+            finally
+            {
+                Cleanup();
+            }
+        }
+
+        [Fact]
+        public void Job18_OverlaysOnPreviewStreamAndStills()
+        {
+            var renderer = new AndroidRenderer(new Android.Content.Context(), false);
+            var still = new StillImageContext();
+            try
+            {
+                Acm.Initialize(0);
+                renderer.SetOverlay(true, 2, "gps", 32, true);
+                still.SetOverlay(true, 2, "gps", 32, true);
+                Assert.Same(renderer, Acm.AndroidRenderer);
+                Assert.True(Acm.SetOverlay(true, 1, "51.5N 0.1W", 24, true));
+                Assert.True(Acm.OpenMainCamera());
+                Assert.True(Acm.SetOverlay(false, 0, null, 16, false));
+            }
+            finally
+            {
+                Cleanup();
+            }
+        }
+
+        class WriteThread : IODManager.IODManagerWriteThread
+        {
+            public void RunTask() => DoTask();
+        }
+
+        [Fact]
+        public void Job28_IodAccessory()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "capture-iod-" + Guid.NewGuid().ToString("N") + ".jpg");
+            var buffer = new byte[16];
+            try
+            {
+                Assert.False(IODManager.IsAccessoryConnected);
+                Assert.Equal(-1, IODManager.ReadBytes(buffer, buffer.Length));
+                IODManager.Initialize();
+                Assert.True(IODManager.IsAccessoryConnected);
+                Assert.Equal(0, IODManager.ReadBytes(buffer, buffer.Length));
+                IODManager.WriteBytes(new byte[] { 1, 2, 3 });
+                IODManager.WriteBytes(new byte[] { 4, 5 });
+                Assert.Equal(4, IODManager.ReadBytes(buffer, 4));
+                Assert.Equal(new byte[] { 1, 2, 3, 4 }, buffer.Take(4));
+                Assert.Equal(1, IODManager.ReadBytes(buffer, buffer.Length));
+                Assert.Equal(5, buffer[0]);
+
+                var writer = new WriteThread();
+                Assert.Equal(0, writer.WriteStartTime);
+                IODManager.WriteBytes(new byte[] { 9 });
+                writer.RunTask();
+                Assert.True(writer.WriteStartTime > 0);
+                Assert.Equal(1, IODManager.ReadBytes(buffer, buffer.Length));
+                Assert.Equal(9, buffer[0]);
+
+                Acm.SaveIodImage(Enumerable.Repeat((byte)128, 40 * 30).ToArray(), path, 40, 30);
+                Assert.Equal((40, 30), JpegSize(path));
+                Acm.SetIodFrameAvailable();
+            }
+            finally
+            {
+                IODManager.Deinitialize();
+                File.Delete(path);
+            }
+            Assert.False(IODManager.IsAccessoryConnected);
+        }
+    }
+}
