@@ -8,7 +8,7 @@ namespace Onsight.Tests
     public class SpeechToTextTests
     {
         [Fact]
-        public void SpeechToTextEventArgs_CarriesMessageToHandlers()
+        public void Job32_SpeechToTextEventArgsCarryMessageToHandlers()
         {
             var message = new Message();
             Message received = null;

@@ -135,17 +135,6 @@ namespace Android.Graphics {
 				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='android.graphics']/class[@name='Bitmap']/method[@name='getPixel' and count(parameter)=2]"
-		[Register ("getPixel", "(II)I", "")]
-		public unsafe int GetPixel (int x, int y)
-		{
-			const string __id = "getPixel.(II)I";
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (x);
-			__args [1] = new JniArgumentValue (y);
-			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.graphics']/class[@name='Matrix']"

@@ -12,9 +12,5 @@ public class SurfaceTexture {
 
     public SurfaceTexture(int texName) { mTexName = texName; }
 
-    public int getTextureName() { return mTexName; }
-
     public void setOnFrameAvailableListener(OnFrameAvailableListener listener) { mListener = listener; }
-
-    public OnFrameAvailableListener getOnFrameAvailableListener() { return mListener; }
 }

@@ -34,19 +34,6 @@ public class Camera {
 
         public String get(String key) { return mMap.get(key); }
 
-        public int getInt(String key) { String v = mMap.get(key); return v == null ? -1 : Integer.parseInt(v); }
-
-        public String flatten() {
-            StringBuilder b = new StringBuilder();
-            for (java.util.Map.Entry<String, String> e : mMap.entrySet()) b.append(b.length() > 0 ? ";" : "").append(e.getKey()).append('=').append(e.getValue());
-            return b.toString();
-        }
-
-        public void unflatten(String flattened) {
-            mMap.clear();
-            for (String kv : flattened.split(";")) { int i = kv.indexOf('='); if (i > 0) mMap.put(kv.substring(0, i), kv.substring(i + 1)); }
-        }
-
         private List<String> split(String key) {
             String v = mMap.get(key);
             if (v == null) return null;
@@ -71,19 +58,13 @@ public class Camera {
 
         public void setPreviewSize(int width, int height) { set("preview-size", width + "x" + height); }
 
-        public Size getPreviewSize() { return size(get("preview-size")); }
-
         public List<Size> getSupportedPreviewSizes() { return sizes("preview-size-values"); }
 
         public void setPictureSize(int width, int height) { set("picture-size", width + "x" + height); }
 
-        public Size getPictureSize() { return size(get("picture-size")); }
-
         public List<Size> getSupportedPictureSizes() { return sizes("picture-size-values"); }
 
         public void setPreviewFrameRate(int fps) { set("preview-frame-rate", fps); }
-
-        public int getPreviewFrameRate() { return getInt("preview-frame-rate"); }
 
         public List<Integer> getSupportedPreviewFrameRates() {
             List<String> l = split("preview-frame-rate-values");
@@ -94,13 +75,6 @@ public class Camera {
         }
 
         public void setPreviewFpsRange(int min, int max) { set("preview-fps-range", min + "," + max); }
-
-        public void getPreviewFpsRange(int[] range) {
-            List<String> l = split("preview-fps-range");
-            if (l == null) return;
-            range[0] = Integer.parseInt(l.get(0));
-            range[1] = Integer.parseInt(l.get(1));
-        }
 
         /** "(min,max),(min,max)" in fps times 1000. */
         public List<int[]> getSupportedPreviewFpsRange() {
@@ -116,27 +90,19 @@ public class Camera {
 
         public void setFocusMode(String value) { set("focus-mode", value); }
 
-        public String getFocusMode() { return get("focus-mode"); }
-
         public List<String> getSupportedFocusModes() { return split("focus-mode-values"); }
 
         public void setFlashMode(String value) { set("flash-mode", value); }
 
         public String getFlashMode() { return get("flash-mode"); }
 
-        public List<String> getSupportedFlashModes() { return split("flash-mode-values"); }
-
         public boolean isAutoExposureLockSupported() { return "true".equals(get("auto-exposure-lock-supported")); }
 
         public void setAutoExposureLock(boolean toggle) { set("auto-exposure-lock", Boolean.toString(toggle)); }
 
-        public boolean getAutoExposureLock() { return "true".equals(get("auto-exposure-lock")); }
-
         public boolean isAutoWhiteBalanceLockSupported() { return "true".equals(get("auto-whitebalance-lock-supported")); }
 
         public void setAutoWhiteBalanceLock(boolean toggle) { set("auto-whitebalance-lock", Boolean.toString(toggle)); }
-
-        public boolean getAutoWhiteBalanceLock() { return "true".equals(get("auto-whitebalance-lock")); }
     }
 
     public Camera() {}

@@ -18,6 +18,4 @@ public class GLSurfaceView {
     private final Context mContext;
 
     public GLSurfaceView(Context context) { mContext = context; }
-
-    public Context getContext() { return mContext; }
 }

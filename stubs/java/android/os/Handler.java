@@ -8,9 +8,4 @@ public class Handler {
     public Handler() { this(Looper.myLooper()); }
 
     public Handler(Looper looper) { mLooper = looper; }
-
-    public Looper getLooper() { return mLooper; }
-
-    /** Runs the task at once on the calling thread: the stand-in has no message queue. */
-    public boolean post(Runnable r) { r.run(); return true; }
 }

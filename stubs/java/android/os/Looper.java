@@ -11,6 +11,4 @@ public class Looper {
     public static Looper getMainLooper() { return MAIN; }
 
     public static Looper myLooper() { return new Looper(Thread.currentThread()); }
-
-    public Thread getThread() { return mThread; }
 }

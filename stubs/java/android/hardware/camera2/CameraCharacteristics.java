@@ -27,10 +27,4 @@ public final class CameraCharacteristics {
 
     /** Stand-in only: whoever describes the camera fills in its values. */
     public <T> void set(Key<T> key, T value) { mValues.put(key.getName(), value); }
-
-    public java.util.List<Key<?>> getKeys() {
-        java.util.List<Key<?>> l = new java.util.ArrayList<>();
-        for (String n : mValues.keySet()) l.add(new Key<Object>(n));
-        return l;
-    }
 }

@@ -152,11 +152,6 @@ public class AndroidCaptureManager {
         sLastEventType = type;
         sLastSeverity = severity;
     }
-
-    static CoreApi.EVideoInitEventType getLastEventType() { return sLastEventType; }
-
-    static CoreApi.ESeverity getLastSeverity() { return sLastSeverity; }
-
     // ---- cameras
 
     public static IAndroidCamera.CameraId[] getCameraIds() { return AndroidCamera2.getAvailableIds(); }

@@ -25,7 +25,6 @@ public class AndroidEncoder {
     private boolean mRunning;
     private ProcessOutputBuffersThread mOutputThread;
     private long mFrameCount;
-    private long mReleasedCount;
 
     public AndroidEncoder() {}
 
@@ -115,11 +114,7 @@ public class AndroidEncoder {
         if (frame == null || frame.released) return;
         frame.released = true;
         frame.data = null;
-        mReleasedCount++;
     }
-
-    synchronized long getReleasedCount() { return mReleasedCount; }
-
     /** Moves the pending frames into mFrameQueue; the count moved. Call with the lock held. */
     private int moveOutput() {
         int n = mPending.size();

@@ -163,7 +163,4 @@ public class StillImageContext {
     /** Plays the shutter sound once it is loaded (counted; nothing is heard here). */
     public static synchronized void playShutterSound() {
         if (sShutterLoaded) sShutterPlays++;
-    }
-
-    static synchronized int getShutterPlayCount() { return sShutterPlays; }
-}
+    }}

@@ -1,11 +1,9 @@
 // Stand-in for the onsight library's performance timer (not available here): a plain timer that
-// adds up the intervals between start and stop and counts them.
+// measures the interval between start and stop.
 package com.selrodex.onsight.supportclasses;
 
 public class PerfTimer {
     private long mStart = -1;
-    private long mTotalNanos;
-    private int mCount;
 
     public PerfTimer() {}
 
@@ -16,12 +14,6 @@ public class PerfTimer {
         if (mStart < 0) return 0;
         long elapsed = System.nanoTime() - mStart;
         mStart = -1;
-        mTotalNanos += elapsed;
-        mCount++;
         return elapsed;
     }
-
-    public int getCount() { return mCount; }
-
-    public long getTotalNanos() { return mTotalNanos; }
 }

@@ -7,7 +7,6 @@ public abstract class RepeatingTaskThread {
     protected long mIntervalMs;
     private volatile boolean mRunning;
     private Thread mThread;
-    private long mRunCount;
 
     public RepeatingTaskThread() { this(5); }
 
@@ -47,13 +46,9 @@ public abstract class RepeatingTaskThread {
 
     public boolean isRunning() { return mRunning; }
 
-    /** How many times doTask() has run on the thread. */
-    public synchronized long getRunCount() { return mRunCount; }
-
     private void loop() {
         while (mRunning) {
             doTask();
-            synchronized (this) { mRunCount++; }
             try {
                 Thread.sleep(mIntervalMs);
             } catch (InterruptedException e) {

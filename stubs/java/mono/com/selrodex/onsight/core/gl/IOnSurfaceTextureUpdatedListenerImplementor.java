@@ -1,4 +1,4 @@
-// Java callable wrapper that the Android build generates for the C# IOnSurfaceTextureUpdatedListenerImplementor:
+// Stand-in for the Java callable wrapper that the Android build for .NET generates for the C# IOnSurfaceTextureUpdatedListenerImplementor:
 // it forwards onSurfaceTextureUpdated to the managed object through a native method the host registers.
 package mono.com.selrodex.onsight.core.gl;
 
