@@ -91,6 +91,7 @@ public class AndroidCamera2 implements IAndroidCamera {
         mId = null;
         mFacing = null;
         mOpen = false;
+        if (mIlluminationMode) CameraUtils.setIlluminationState(false);
         reset();
         mStillResolution = null;
     }
