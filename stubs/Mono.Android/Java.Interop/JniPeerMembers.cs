@@ -45,16 +45,8 @@ namespace Java.Interop {
 
 		public string Name { get; }
 
-		IntPtr handle;
-
 		/// <summary>A global reference to the Java class, found on first use.</summary>
-		public JniObjectReference PeerReference {
-			get {
-				if (handle == IntPtr.Zero)
-					handle = JNIEnv.FindClass (Name);
-				return new JniObjectReference (handle, JniObjectReferenceType.Global);
-			}
-		}
+		public JniObjectReference PeerReference => new JniObjectReference (TypeManager.GetClass (Name), JniObjectReferenceType.Global);
 	}
 
 	public class JniPeerMembers {

@@ -21,13 +21,7 @@ namespace Java.Lang {
 		/// <summary>Creates the Java object: a java.lang.Object, or for an app's own subclass a Proxy of its Java interfaces.</summary>
 		public Object ()
 		{
-			Type type = GetType ();
-			IntPtr local = type == typeof (Object) || TypeManager.GetOwnJniName (type) != null
-				? JNIEnv.StartCreateInstance (TypeManager.GetClass ("java/lang/Object"), IntPtr.Zero)
-				: TypeManager.CreateProxy (type);
-			SetHandle (local, JniHandleOwnership.TransferLocalRef);
-			if (type == typeof (Object) || TypeManager.GetOwnJniName (type) != null)
-				JNIEnv.FinishCreateInstance (handle, "()V");
+			SetHandle (TypeManager.CreateProxy (GetType ()), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)

@@ -234,7 +234,7 @@ namespace Android.Runtime {
 			Check ();
 			DeleteGlobalRef (cls);
 			for (int i = 0; i < array.Length; i++) {
-				IntPtr item = array [i] is string s ? NewString (s) : ToLocalJniHandle ((IJavaObject) array [i]);
+				IntPtr item = ToLocalHandle (array [i]);
 				SetObjectArrayElement (Env, r, i, item);
 				DeleteLocalRef (item);
 			}
@@ -291,15 +291,20 @@ namespace Android.Runtime {
 					Region (GetArrayRegion (element_type), array_ptr, result);
 			} else {
 				for (int i = 0; i < length; i++) {
-					IntPtr item = JniFunctions.GetObjectArrayElement (Env, array_ptr, i);
-					result.SetValue (element_type == typeof (string)
-							? (object) GetString (item, JniHandleOwnership.TransferLocalRef)
-							: Java.Lang.Object.GetObject (item, JniHandleOwnership.TransferLocalRef, element_type), i);
+					result.SetValue (FromLocalHandle (JniFunctions.GetObjectArrayElement (Env, array_ptr, i), element_type), i);
 				}
 			}
 			Release (array_ptr, transfer);
 			return result;
 		}
+
+		/// <summary>A new local reference for an element of a Java array or list: a string or a Java object.</summary>
+		internal static IntPtr ToLocalHandle (object item) => item is string s ? NewString (s) : ToLocalJniHandle ((IJavaObject) item);
+
+		/// <summary>The string or peer of the given type for an element's local reference, which it releases.</summary>
+		internal static object FromLocalHandle (IntPtr item, Type type) => type == typeof (string)
+			? (object) GetString (item, JniHandleOwnership.TransferLocalRef)
+			: Java.Lang.Object.GetObject (item, JniHandleOwnership.TransferLocalRef, type);
 
 		internal static IntPtr GetObjectArrayElement (IntPtr array, int index) => JniFunctions.GetObjectArrayElement (Env, array, index);
 	}

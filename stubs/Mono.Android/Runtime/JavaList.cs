@@ -23,7 +23,7 @@ namespace Android.Runtime {
 			JNIEnv.FinishCreateInstance (list, cls, array_list_members.Id ("(I)V", false, false), __args);
 			IntPtr add = array_list_members.Id ("add.(Ljava/lang/Object;)Z", false, false);
 			foreach (T item in items) {
-				IntPtr native_item = item is string s ? JNIEnv.NewString (s) : JNIEnv.ToLocalJniHandle ((IJavaObject) item);
+				IntPtr native_item = JNIEnv.ToLocalHandle (item);
 				__args [0] = new JValue (native_item);
 				JNIEnv.CallBooleanMethod (list, add, __args);
 				JNIEnv.DeleteLocalRef (native_item);
@@ -43,10 +43,7 @@ namespace Android.Runtime {
 				JValue* __args = stackalloc JValue [1];
 				for (int i = 0; i < size; i++) {
 					__args [0] = new JValue (i);
-					IntPtr item = JNIEnv.CallObjectMethod (handle, get, __args);
-					result.Add (typeof (T) == typeof (string)
-							? (T) (object) JNIEnv.GetString (item, JniHandleOwnership.TransferLocalRef)
-							: (T) Java.Lang.Object.GetObject (item, JniHandleOwnership.TransferLocalRef, typeof (T)));
+					result.Add ((T) JNIEnv.FromLocalHandle (JNIEnv.CallObjectMethod (handle, get, __args), typeof (T)));
 				}
 				return result;
 			} finally {

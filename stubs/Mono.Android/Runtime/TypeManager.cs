@@ -172,10 +172,14 @@ namespace Android.Runtime {
 
 		static IntPtr newProxy;
 
-		/// <summary>A new Java object for a managed type that has no Java class of its own: a Proxy of its Java interfaces, else a java.lang.Object.</summary>
+		/// <summary>
+		/// A new Java object for a managed type that has no Java class of its own: a Proxy of its Java interfaces,
+		/// else (and for a registered type) a java.lang.Object.
+		/// </summary>
 		internal static IntPtr CreateProxy (Type type)
 		{
-			var interfaces = type.GetInterfaces ().Select (GetOwnJniName).Where (n => n != null).Distinct ().ToArray ();
+			var interfaces = GetOwnJniName (type) != null ? new string [0]
+				: type.GetInterfaces ().Select (GetOwnJniName).Where (n => n != null).Distinct ().ToArray ();
 			if (interfaces.Length == 0) {
 				IntPtr objectClass = GetClass ("java/lang/Object");
 				IntPtr o = JNIEnv.StartCreateInstance (objectClass, IntPtr.Zero);
