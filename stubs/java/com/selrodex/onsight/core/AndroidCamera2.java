@@ -23,11 +23,6 @@ import java.io.FileOutputStream;
 import java.io.IOException;
 import java.util.LinkedHashMap;
 import java.util.Map;
-import javax.imageio.IIOImage;
-import javax.imageio.ImageIO;
-import javax.imageio.ImageWriteParam;
-import javax.imageio.ImageWriter;
-import javax.imageio.stream.ImageOutputStream;
 
 public class AndroidCamera2 implements IAndroidCamera {
     // Still progress and error codes: the values of AndroidCaptureManager's constants.
@@ -273,17 +268,10 @@ public class AndroidCamera2 implements IAndroidCamera {
         g.fillRect(0, 0, w, h);
         g.dispose();
         mStillState = STILL_SAVING;
-        ImageWriter writer = ImageIO.getImageWritersByFormatName("jpeg").next();
-        try (FileOutputStream out = new FileOutputStream(mStillPath); ImageOutputStream ios = ImageIO.createImageOutputStream(out)) {
-            ImageWriteParam p = writer.getDefaultWriteParam();
-            p.setCompressionMode(ImageWriteParam.MODE_EXPLICIT);
-            p.setCompressionQuality(Math.max(1, Math.min(100, mJpegQuality)) / 100f);
-            writer.setOutput(ios);
-            writer.write(null, new IIOImage(img, null, null), p);
+        try {
+            StillImageContext.writeJpeg(img, mStillPath, Math.max(1, mJpegQuality));
         } catch (IOException e) {
             return fail(ERROR_DISK_WRITE_FAILURE);
-        } finally {
-            writer.dispose();
         }
         return done();
     }

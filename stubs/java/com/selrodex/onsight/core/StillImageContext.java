@@ -143,6 +143,16 @@ public class StillImageContext {
         BufferedImage img = new BufferedImage(bitmap.getWidth(), bitmap.getHeight(), BufferedImage.TYPE_INT_RGB);
         for (int y = 0; y < img.getHeight(); y++)
             for (int x = 0; x < img.getWidth(); x++) img.setRGB(x, y, bitmap.getPixel(x, y));
+        try {
+            writeJpeg(img, filename, quality);
+            return true;
+        } catch (IOException e) {
+            return false;
+        }
+    }
+
+    /** Writes the image as a JPEG file (quality 0..100, clamped); the camera stand-in writes its stills with it too. */
+    static void writeJpeg(BufferedImage img, String filename, int quality) throws IOException {
         ImageWriter writer = ImageIO.getImageWritersByFormatName("jpeg").next();
         ImageWriteParam param = writer.getDefaultWriteParam();
         param.setCompressionMode(ImageWriteParam.MODE_EXPLICIT);
@@ -150,9 +160,6 @@ public class StillImageContext {
         try (OutputStream out = new FileOutputStream(filename); ImageOutputStream ios = ImageIO.createImageOutputStream(out)) {
             writer.setOutput(ios);
             writer.write(null, new IIOImage(img, null, null), param);
-            return true;
-        } catch (IOException e) {
-            return false;
         } finally {
             writer.dispose();
         }
