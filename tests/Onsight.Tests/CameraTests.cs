@@ -160,6 +160,10 @@ namespace Onsight.Tests
                 Assert.True(handler.TorchState);
                 camera.SetFlashTrackIllumMode(false);
                 Assert.False(handler.TorchState);
+
+                // Switching to the front camera switches the ring off.
+                Assert.True(camera.Open("1"));
+                Assert.False(Utils2.IlluminationState);
             }
             finally
             {
@@ -176,12 +180,13 @@ namespace Onsight.Tests
             var camera = new AndroidCamera2();
             Assert.False(camera.CaptureStillImage(path, 80));
             Assert.Equal(StillErrorCameraFailure, camera.StillImageError);
+            // An aspect set before the camera opens is applied when it opens.
+            camera.SetStillImageAspect(16f / 9f);
             Assert.True(camera.OpenMain());
             try
             {
                 Assert.Equal("3264x2448", ResText(camera.GetStillImageResolutions(0)));
                 Assert.Null(camera.GetStillImageResolutions(6));
-                camera.SetStillImageAspect(16f / 9f);
                 Assert.Equal("3264x1836", ResText(camera.CurrentStillResolution));
                 camera.SetStillImageMaxHeight(1080f);
                 Assert.Equal("1920x1080", ResText(camera.CurrentStillResolution));

@@ -335,19 +335,39 @@ namespace Onsight.Tests
         {
             var renderer = new AndroidRenderer(new Android.Content.Context(), false);
             var still = new StillImageContext();
+            string plain = Path.Combine(Path.GetTempPath(), "plain-" + Guid.NewGuid().ToString("N") + ".jpg");
+            string labelled = Path.Combine(Path.GetTempPath(), "labelled-" + Guid.NewGuid().ToString("N") + ".jpg");
             try
             {
                 Acm.Initialize(0);
                 renderer.SetOverlay(true, 2, "gps", 32, true);
                 still.SetOverlay(true, 2, "gps", 32, true);
                 Assert.Same(renderer, Acm.AndroidRenderer);
-                Assert.True(Acm.SetOverlay(true, 1, "51.5N 0.1W", 24, true));
                 Assert.True(Acm.OpenMainCamera());
-                Assert.True(Acm.SetOverlay(false, 0, null, 16, false));
+                Assert.True(Acm.SetStillImageResolutionByProfile(640, 480));
+                Assert.True(Acm.CaptureStill(plain, 90));
+
+                // Set with the camera closed, the labels (top right) reach the camera opened next, and its stills.
+                Acm.StopCameraPreview(true);
+                Assert.True(Acm.SetOverlay(true, 3, "51.5N 0.1W", 18, true));
+                Assert.True(Acm.OpenMainCamera());
+                Assert.True(Acm.SetStillImageResolutionByProfile(640, 480));
+                Assert.True(Acm.CaptureStill(labelled, 90));
+                using (var before = new System.Drawing.Bitmap(plain))
+                using (var after = new System.Drawing.Bitmap(labelled))
+                {
+                    var changed = (from x in Enumerable.Range(0, 640) from y in Enumerable.Range(0, 480)
+                                   where Math.Abs(before.GetPixel(x, y).R - after.GetPixel(x, y).R) > 40 select (x, y)).ToList();
+                    Assert.NotEmpty(changed);
+                    Assert.All(changed, p => Assert.True(p.x > 320 && p.y < 240));
+                }
             }
             finally
             {
+                Acm.SetOverlay(false, 0, null, 16, false);
                 Cleanup();
+                File.Delete(plain);
+                File.Delete(labelled);
             }
         }
 

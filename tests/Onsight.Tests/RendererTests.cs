@@ -77,15 +77,27 @@ namespace Onsight.Tests
             renderer.SetViewfinderVisible(false);
             renderer.OnDrawFrame(null);
             Assert.Null(GLTests.TakeGlError());
-            renderer.StartEncode(null, null, 1280, 720, 30);
-            renderer.OnDrawFrame(null);
-            Assert.Null(GLTests.TakeGlError());
-            renderer.SetEncodingResolution(-2, -2);
-            renderer.OnDrawFrame(null);
-            Assert.Contains("0x501", GLTests.TakeGlError());
-            renderer.StopEncode();
-            renderer.OnDrawFrame(null);
-            Assert.Null(GLTests.TakeGlError());
+            // While encoding, the encoder gets each drawn frame's pixels at the encoding size.
+            var encoder = new AndroidEncoder();
+            Assert.True(encoder.Start());
+            try
+            {
+                renderer.StartEncode(encoder, null, 1280, 720, 30);
+                renderer.OnDrawFrame(null);
+                Assert.Null(GLTests.TakeGlError());
+                Assert.Equal(1280 * 720 * 4, encoder.GetNextEncodedFrame(300).Data.Length);
+                renderer.SetEncodingResolution(-2, -2);
+                renderer.OnDrawFrame(null);
+                Assert.Contains("0x501", GLTests.TakeGlError());
+                renderer.StopEncode();
+                renderer.OnDrawFrame(null);
+                Assert.Null(GLTests.TakeGlError());
+                Assert.Null(encoder.GetNextEncodedFrame(0));
+            }
+            finally
+            {
+                encoder.Stop();
+            }
         }
 
         [Fact]

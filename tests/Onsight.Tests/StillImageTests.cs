@@ -50,6 +50,11 @@ namespace Onsight.Tests
                 // Decoded, cropped to 4:3 then 16:9 (300x169), scaled to the maximum height.
                 still.CreateBitmap(File.ReadAllBytes(path), null, 100f);
                 Assert.Equal((178, 100), (still.Resolution.Width, still.Resolution.Height));
+                // Turned a quarter by the profile's transform first: 225x400, cropped to 225x169, then to 225x127.
+                var profile = new Com.Selrodex.Onsight.Supportclasses.Device.DefaultProfile();
+                Assert.True(profile.Load("<profile><camera id=\"0\" api=\"2\" pictureRotation=\"90\"/></profile>"));
+                still.CreateBitmap(File.ReadAllBytes(path), profile.PictureOutputTransform(0, 400, 225), 0f);
+                Assert.Equal((225, 127), (still.Resolution.Width, still.Resolution.Height));
                 still.CreateBitmap(new byte[] { 1, 2, 3 }, null, 0f);
                 Assert.Equal(AndroidCaptureManager.StillErrorUnknown, still.LastError);
                 Assert.Equal(AndroidCaptureManager.StillImageCaptureProgressError, still.State);

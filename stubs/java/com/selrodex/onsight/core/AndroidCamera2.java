@@ -1,8 +1,10 @@
 // Stand-in for the onsight Java library that the binding wraps (not available here): the camera2 backend.
 // It is an in-memory camera over two described cameras, "0" (back, flash and illumination ring) and "1"
-// (front); a still capture writes a JPEG of the current still resolution through javax.imageio.
+// (front); a still capture writes a JPEG of the current still resolution, with the overlay's labels, through
+// javax.imageio.
 package com.selrodex.onsight.core;
 
+import android.graphics.Bitmap;
 import android.graphics.SurfaceTexture;
 import android.hardware.camera2.CameraCaptureSession;
 import android.hardware.camera2.CameraCharacteristics;
@@ -15,9 +17,7 @@ import android.os.Looper;
 import android.util.Pair;
 import android.util.Size;
 import com.selrodex.onsight.core.AndroidCaptureManager.Resolution;
-import java.awt.GradientPaint;
-import java.awt.Graphics2D;
-import java.awt.image.BufferedImage;
+import com.selrodex.onsight.core.gl.Overlay;
 import java.io.File;
 import java.io.FileOutputStream;
 import java.io.IOException;
@@ -44,9 +44,7 @@ public class AndroidCamera2 implements IAndroidCamera {
     boolean mFlashTrackIllum;
     boolean mTorch;
     boolean mFreeze;
-    boolean mOverlayDate, mOverlayGps;
-    int mOverlayPosition, mOverlayTextSize;
-    String mOverlayGpsText;
+    final Overlay.CurrentSettings mOverlay = new Overlay.CurrentSettings();
     boolean mEncoding;
     SurfaceTexture mSurfaceTexture;
     float[] mFocusPoint;
@@ -75,6 +73,7 @@ public class AndroidCamera2 implements IAndroidCamera {
         reset();
         mIlluminationLevel = c.minIllum;
         mStillResolution = new Resolution(c.stills[0]);
+        chooseStill();
         mStillState = STILL_STOPPED;
         mStillError = ERROR_NONE;
         return true;
@@ -86,12 +85,13 @@ public class AndroidCamera2 implements IAndroidCamera {
         mId = null;
         mFacing = null;
         mOpen = false;
-        if (mIlluminationMode) CameraUtils.setIlluminationState(false);
         reset();
         mStillResolution = null;
     }
 
+    /** Back to the defaults of a freshly opened camera; a ring that this camera switched on goes off. */
     private void reset() {
+        if (mIlluminationMode) CameraUtils.setIlluminationState(false);
         mZoom = 1f;
         mFlashMode = FlashMode.OFF;
         mIlluminationMode = false;
@@ -137,7 +137,14 @@ public class AndroidCamera2 implements IAndroidCamera {
         return true;
     }
 
-    public void clearFocusAtPoint() { mFocusPoint = null; }
+    public void clearFocusAtPoint() { clearFocus(); }
+
+    /** True if a focus point was set (and is now cleared). */
+    boolean clearFocus() {
+        boolean was = mFocusPoint != null;
+        mFocusPoint = null;
+        return was;
+    }
 
     // ---- flash, torch and illumination
 
@@ -191,12 +198,9 @@ public class AndroidCamera2 implements IAndroidCamera {
         return true;
     }
 
+    /** The labels that the stills carry. */
     public void setOverlay(boolean enableDate, int position, String gpsText, int textSize, boolean enableGps) {
-        mOverlayDate = enableDate;
-        mOverlayPosition = position;
-        mOverlayGpsText = gpsText;
-        mOverlayTextSize = textSize;
-        mOverlayGps = enableGps;
+        mOverlay.set(enableDate, position, gpsText, textSize, enableGps);
     }
 
     public void setEncodingState(boolean encoding) { mEncoding = encoding; }
@@ -256,24 +260,22 @@ public class AndroidCamera2 implements IAndroidCamera {
         return takeStill();
     }
 
-    /** Writes a JPEG of the current still resolution to the pending path; done is STOPPED with no error. */
+    /**
+     * Writes a JPEG of the current still resolution, a grey gradient carrying the overlay's labels, to
+     * the pending path; done is STOPPED with no error.
+     */
     boolean takeStill() {
         mStillState = STILL_STARTED;
         if (!mOpen || mStillPath == null) return fail(mOpen ? ERROR_UNKNOWN : ERROR_CAMERA_FAILURE);
         mStillState = STILL_CAPTURING;
         int w = mStillResolution.Width, h = mStillResolution.Height;
-        BufferedImage img = new BufferedImage(w, h, BufferedImage.TYPE_INT_RGB);
-        Graphics2D g = img.createGraphics();
-        g.setPaint(new GradientPaint(0, 0, java.awt.Color.DARK_GRAY, w, h, java.awt.Color.LIGHT_GRAY));
-        g.fillRect(0, 0, w, h);
-        g.dispose();
+        long diagonal = (long) w * w + (long) h * h;
+        Bitmap still = Bitmap.createBitmap(w, h);
+        for (int y = 0; y < h; y++)
+            for (int x = 0; x < w; x++) still.setPixel(x, y, 0xFF000000 | 0x010101 * (int) (64 + 128 * ((long) x * w + (long) y * h) / diagonal));
+        StillImageContext.drawOverlay(still, mOverlay);
         mStillState = STILL_SAVING;
-        try {
-            StillImageContext.writeJpeg(img, mStillPath, Math.max(1, mJpegQuality));
-        } catch (IOException e) {
-            return fail(ERROR_DISK_WRITE_FAILURE);
-        }
-        return done();
+        return StillImageContext.saveBitmapToJpeg(still, mStillPath, Math.max(1, mJpegQuality)) ? done() : fail(ERROR_DISK_WRITE_FAILURE);
     }
 
     /** Saves the given JPEG bytes to the pending path (the camera1 picture callback). */
@@ -560,12 +562,7 @@ public class AndroidCamera2 implements IAndroidCamera {
 
         public boolean setFocusAtPoint(float x, float y) { return focusAtPoint(x, y); }
 
-        /** True if a focus point was set (and is now cleared). */
-        public boolean clearFocusAtPoint() {
-            boolean was = mFocusPoint != null;
-            mFocusPoint = null;
-            return was;
-        }
+        public boolean clearFocusAtPoint() { return clearFocus(); }
 
         public void setFreeze(boolean freeze) { AndroidCamera2.this.setFreeze(freeze); }
 

@@ -1,8 +1,8 @@
 // Stand-in for the onsight Java library that the binding wraps (not available here): the capture
-// manager. All static: it drives an AndroidCamera2 (through IAndroidCamera) over the two described
-// cameras ("0" back and main, "1" front), tells the app's AndroidSurfaceView about the preview, owns
-// the AndroidEncoder and the current still (a StillImageContext), and keeps the camera controls
-// (zoom, flash, focus, illumination, orientation, overlay) within their ranges.
+// manager. All static: it drives an AndroidCamera2 over the two described cameras ("0" back and
+// main, "1" front), tells the app's AndroidSurfaceView about the preview, owns the AndroidEncoder
+// and the current still (a StillImageContext), and keeps the camera controls (zoom, flash, focus,
+// illumination, orientation, overlay) within their ranges.
 package com.selrodex.onsight.core;
 
 import android.app.Activity;
@@ -10,6 +10,7 @@ import android.graphics.Bitmap;
 import android.graphics.SurfaceTexture;
 import android.util.Pair;
 import android.util.Size;
+import com.selrodex.onsight.core.gl.Overlay;
 import com.selrodex.onsight.supportclasses.CoreApi;
 import java.nio.ByteBuffer;
 import java.util.ArrayList;
@@ -57,7 +58,7 @@ public class AndroidCaptureManager {
     private static boolean sPaused;
     private static String sResumeCameraId;
     private static boolean sResumePreview;
-    private static IAndroidCamera sCamera;
+    private static AndroidCamera2 sCamera;
     private static boolean sCameraOpen;
     private static boolean sPreviewing;
     private static Resolution sPreviewSize;
@@ -68,11 +69,7 @@ public class AndroidCaptureManager {
     private static int sFlashMode = FLASH_MODE_OFF;
     private static int sFocusType;
     private static int sFocusLevel;
-    private static int[] sFocusPoint;
     private static float sStillAspect;
-    private static boolean sOverlaySet, sOverlayDate, sOverlayGps;
-    private static int sOverlayPosition, sOverlayTextSize;
-    private static String sOverlayGpsText;
     private static final AndroidEncoder sEncoder = new AndroidEncoder();
     private static final StillImageContext sStill = new StillImageContext();
     private static int sAvailabilityEvents;
@@ -178,13 +175,13 @@ public class AndroidCaptureManager {
         }
         sCameraOpen = true;
         sZoomFactor = MIN_ZOOM_FACTOR;
-        sFocusPoint = null;
         sCamera.setOrientation(sPreviewOrientation);
         sCamera.setSurfaceTexture(sSurfaceTexture);
         sCamera.setEncodingState(sEncoder.isRunning());
         applyFlashMode();
         if (sStillAspect > 0) sCamera.setStillImageAspect(sStillAspect);
-        if (sOverlaySet) sCamera.setOverlay(sOverlayDate, sOverlayPosition, sOverlayGpsText, sOverlayTextSize, sOverlayGps);
+        Overlay.CurrentSettings overlay = sStill.mOverlay;
+        sCamera.setOverlay(overlay.enableDate, overlay.position, overlay.gpsText, overlay.textSize, overlay.enableGps);
         notifyVideoSourceEvent(CoreApi.EVideoInitEventType.VIDEO_INIT_SUCCEEDED, CoreApi.ESeverity.INFO);
         if (previewing) startCameraPreview();
         return true;
@@ -375,19 +372,11 @@ public class AndroidCaptureManager {
         return sCameraOpen && AndroidCamera2.CameraUtils.isFocusAtPointSupported(sCamera.getId());
     }
 
-    /** Focuses at a view point (x, y >= 0) where the open camera supports it. */
-    public static boolean setFocusAtPoint(int x, int y) {
-        if (!isFocusAtPointSupported() || x < 0 || y < 0) return false;
-        sFocusPoint = new int[] { x, y };
-        return true;
-    }
+    /** Focuses the open camera at a view point (x, y >= 0); the camera answers whether it took. */
+    public static boolean setFocusAtPoint(int x, int y) { return sCameraOpen && x >= 0 && y >= 0 && sCamera.focusAtPoint(x, y); }
 
-    /** Clears the focus point; false when none was set. */
-    public static boolean clearFocusAtPoint() {
-        boolean had = sFocusPoint != null;
-        sFocusPoint = null;
-        return had;
-    }
+    /** Clears the open camera's focus point; false when none was set. */
+    public static boolean clearFocusAtPoint() { return sCameraOpen && sCamera.clearFocus(); }
 
     public static boolean getIlluminationState() { return sCameraOpen && sCamera.getIlluminationMode(); }
 
@@ -411,14 +400,11 @@ public class AndroidCaptureManager {
 
     // ---- overlay
 
-    /** Keeps the overlay settings and hands them to the open camera, the renderer and the still; true when a camera or renderer took them. */
+    /**
+     * Keeps the overlay settings in the still context, for the cameras opened later, and hands them to the
+     * open camera and the renderer; true when a camera or renderer took them.
+     */
     public static boolean setOverlay(boolean enableDate, int position, String gpsText, int textSize, boolean enableGps) {
-        sOverlaySet = true;
-        sOverlayDate = enableDate;
-        sOverlayPosition = position;
-        sOverlayGpsText = gpsText;
-        sOverlayTextSize = textSize;
-        sOverlayGps = enableGps;
         sStill.setOverlay(enableDate, position, gpsText, textSize, enableGps);
         if (sCameraOpen) sCamera.setOverlay(enableDate, position, gpsText, textSize, enableGps);
         if (sRenderer != null) sRenderer.setOverlay(enableDate, position, gpsText, textSize, enableGps);

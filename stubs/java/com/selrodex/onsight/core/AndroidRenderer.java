@@ -1,7 +1,8 @@
 // Stand-in for the onsight library's GL viewfinder renderer (not available here): no GPU, so it
 // keeps the camera, decoder and freeze textures (ids count up), draws them through an
-// OutputRenderer and Overlay for the viewfinder and one for the encoder while encoding, computes
-// view-to-source points for real and makes snapshot bitmaps sized from the source textures.
+// OutputRenderer and Overlay for the viewfinder and one for the encoder while encoding (each drawn
+// frame's pixels go to the AndroidEncoder), computes view-to-source points for real and makes
+// snapshot bitmaps sized from the source textures.
 package com.selrodex.onsight.core;
 
 import android.content.Context;
@@ -17,6 +18,7 @@ import com.selrodex.onsight.core.gl.IOnSurfaceTextureUpdatedListener;
 import com.selrodex.onsight.core.gl.ISourceInputTexture;
 import com.selrodex.onsight.core.gl.OutputRenderer;
 import com.selrodex.onsight.core.gl.Overlay;
+import java.nio.ByteBuffer;
 import javax.microedition.khronos.egl.EGLConfig;
 import javax.microedition.khronos.opengles.GL10;
 
@@ -92,7 +94,10 @@ public class AndroidRenderer extends GLSurfaceView implements GLSurfaceView.Rend
         }
     }
 
-    /** Latches new camera and decoder frames and draws the current source to the viewfinder and encoder (once the surface exists). */
+    /**
+     * Latches new camera and decoder frames and draws the current source to the viewfinder and, while
+     * encoding, to the encoder, which gets the drawn pixels (once the surface exists).
+     */
     public void onDrawFrame(GL10 gl) {
         if (!mSurfaceCreated) return;
         updateCameraTexture();
@@ -103,6 +108,8 @@ public class AndroidRenderer extends GLSurfaceView implements GLSurfaceView.Rend
         if (mEncodeRenderer != null) {
             mEncodeRenderer.setOutputSource(source);
             mEncodeRenderer.draw();
+            ByteBuffer pixels = com.selrodex.onsight.core.gl.GLUtils.readPixels(0, 0, mEncodingWidth, mEncodingHeight);
+            if (pixels != null) mEncoder.encode(pixels, System.nanoTime() / 1000);
         }
         mFrameCount++;
         if (mIodFramePending) { mIodFramePending = false; mIodFrameCount++; }

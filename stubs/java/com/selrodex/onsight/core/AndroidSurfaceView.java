@@ -1,5 +1,4 @@
-// Stand-in for the onsight Java library that the binding wraps (not available here).
-// SKELETON: filled in by its owner.
+// Stand-in for the onsight Java library that the binding wraps (not available here): the app view that hears of the preview.
 package com.selrodex.onsight.core;
 
 public interface AndroidSurfaceView {

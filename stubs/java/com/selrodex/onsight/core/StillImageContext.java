@@ -1,11 +1,15 @@
 // Stand-in for the onsight Java library that the binding wraps (not available here): the state of
 // one still capture (file, quality, progress, error, aspects, overlay) and the still's processing:
-// JPEG bytes decoded through javax.imageio, cropped to the preview and output aspects, and JPEG
-// files written through javax.imageio. The shutter sound is an in-memory flag and play count.
+// JPEG bytes decoded through javax.imageio, transformed, cropped to the preview and output aspects,
+// labelled with the overlay, and JPEG files written through javax.imageio. The shutter sound is an in-memory flag and play count.
 package com.selrodex.onsight.core;
 
 import android.graphics.Bitmap;
 import android.graphics.Matrix;
+import android.graphics.Point;
+import android.graphics.RectF;
+import com.selrodex.onsight.core.gl.GLLabelTexture;
+import com.selrodex.onsight.core.gl.Overlay;
 import java.awt.image.BufferedImage;
 import java.io.ByteArrayInputStream;
 import java.io.FileOutputStream;
@@ -32,11 +36,7 @@ public class StillImageContext {
     private int mState = AndroidCaptureManager.STILL_IMAGE_CAPTURE_PROGRESS_STOPPED;
     private float mPreviewAspect;
     private float mOutputAspect;
-    private boolean mOverlayDate;
-    private int mOverlayPosition;
-    private String mOverlayGpsText;
-    private int mOverlayTextSize;
-    private boolean mOverlayGps;
+    final Overlay.CurrentSettings mOverlay = new Overlay.CurrentSettings();
     private Bitmap mBitmap;
 
     public StillImageContext() {}
@@ -70,19 +70,16 @@ public class StillImageContext {
 
     public void setOutputAspect(float outputAspect) { mOutputAspect = outputAspect; }
 
+    /** The labels that createBitmap paints on the still. */
     public void setOverlay(boolean enableDate, int position, String gpsText, int textSize, boolean enableGps) {
-        mOverlayDate = enableDate;
-        mOverlayPosition = position;
-        mOverlayGpsText = gpsText;
-        mOverlayTextSize = textSize;
-        mOverlayGps = enableGps;
+        mOverlay.set(enableDate, position, gpsText, textSize, enableGps);
     }
 
     /**
-     * Decodes the JPEG bytes and keeps the still cropped to the preview and output aspects, scaled
-     * down to maxHeight when taller (maxHeight <= 0: no limit); resolution becomes its size. Bytes
-     * that do not decode set lastError STILL_ERROR_UNKNOWN and the state ERROR. (The Matrix stand-in
-     * carries no transform, so it is not applied.)
+     * Decodes the JPEG bytes and keeps the still transformed by the matrix (when not null), cropped to
+     * the preview and output aspects, scaled down to maxHeight when taller (maxHeight <= 0: no limit)
+     * and carrying the overlay's labels; resolution becomes its size. Bytes that do not decode set
+     * lastError STILL_ERROR_UNKNOWN and the state ERROR.
      */
     public void createBitmap(byte[] jpeg, Matrix matrix, float maxHeight) {
         BufferedImage img = null;
@@ -107,6 +104,7 @@ public class StillImageContext {
                 for (int x = 0; x < w; x++) s.setPixel(x, y, b.getPixel(x * b.getWidth() / w, y * b.getHeight() / h));
             b = s;
         }
+        drawOverlay(b, mOverlay);
         mBitmap = b;
         resolution = new AndroidCaptureManager.Resolution(b.getWidth(), b.getHeight());
     }
@@ -129,12 +127,63 @@ public class StillImageContext {
         return new AndroidCaptureManager.Resolution(w, h);
     }
 
-    /** The centre of source cut to calcCroppedSize(source size, previewAspect, outputAspect). */
+    /** Source transformed by the matrix (when not null), then its centre cut to calcCroppedSize(its size, previewAspect, outputAspect). */
     public static Bitmap createCroppedBitmap(Bitmap source, float previewAspect, float outputAspect, Matrix matrix) {
         if (source == null) return null;
+        if (matrix != null) source = transform(source, matrix);
         AndroidCaptureManager.Resolution r = calcCroppedSize(
                 new AndroidCaptureManager.Resolution(source.getWidth(), source.getHeight()), previewAspect, outputAspect);
         return Bitmap.createBitmap(source, (source.getWidth() - r.Width) / 2, (source.getHeight() - r.Height) / 2, r.Width, r.Height);
+    }
+
+    /**
+     * The source mapped through the matrix's affine part into the bounding box of its mapped corners
+     * (so a quarter turn swaps width and height, and a mirror flips it); each pixel is the source pixel
+     * that it maps back to.
+     */
+    private static Bitmap transform(Bitmap source, Matrix matrix) {
+        float[] v = new float[9];
+        matrix.getValues(v);
+        float det = v[0] * v[4] - v[1] * v[3], minX = Float.MAX_VALUE, minY = Float.MAX_VALUE, maxX = -Float.MAX_VALUE, maxY = -Float.MAX_VALUE;
+        if (det == 0) return source;
+        for (int corner = 0; corner < 4; corner++) {
+            int x = corner % 2 * source.getWidth(), y = corner / 2 * source.getHeight();
+            float tx = v[0] * x + v[1] * y + v[2], ty = v[3] * x + v[4] * y + v[5];
+            minX = Math.min(minX, tx);
+            maxX = Math.max(maxX, tx);
+            minY = Math.min(minY, ty);
+            maxY = Math.max(maxY, ty);
+        }
+        Bitmap out = Bitmap.createBitmap(Math.round(maxX - minX), Math.round(maxY - minY));
+        for (int y = 0; y < out.getHeight(); y++) {
+            for (int x = 0; x < out.getWidth(); x++) {
+                float dx = minX + x + 0.5f - v[2], dy = minY + y + 0.5f - v[5];
+                int sx = (int) Math.floor((v[4] * dx - v[1] * dy) / det), sy = (int) Math.floor((v[0] * dy - v[3] * dx) / det);
+                if (sx >= 0 && sy >= 0 && sx < source.getWidth() && sy < source.getHeight()) out.setPixel(x, y, source.getPixel(sx, sy));
+            }
+        }
+        return out;
+    }
+
+    /**
+     * Paints the overlay's date and GPS labels onto the still: a white fill stands for each label's
+     * text (no font rendering here), over the rectangle that Overlay.calculateBitmapPositionRect gives
+     * for the still's size, the corner, the label's level and size, and the scale textSize / 16 (the
+     * label texture's text height), as Overlay.updateSettings lays them out.
+     */
+    static void drawOverlay(Bitmap still, Overlay.CurrentSettings overlay) {
+        Overlay.LabelPosition position = Overlay.LabelPosition.fromInteger(overlay.position);
+        if (position == null) position = Overlay.LabelPosition.BOTTOM_LEFT;
+        float scale = overlay.textSize > 0 ? overlay.textSize / 16f : 1f;
+        for (boolean forDate : new boolean[] { true, false }) {
+            if (!(forDate ? overlay.enableDate : overlay.enableGps)) continue;
+            GLLabelTexture label = new GLLabelTexture();
+            label.setText(forDate ? Overlay.getDateString() : overlay.gpsText);
+            RectF r = Overlay.calculateBitmapPositionRect(new Point(still.getWidth(), still.getHeight()), new Point(label.getWidth(), label.getHeight()),
+                    position, Overlay.getLevel(overlay.enableDate, overlay.enableGps, forDate, position), scale);
+            for (int y = Math.max(0, Math.round(r.top)); y < Math.min(still.getHeight(), Math.round(r.bottom)); y++)
+                for (int x = Math.max(0, Math.round(r.left)); x < Math.min(still.getWidth(), Math.round(r.right)); x++) still.setPixel(x, y, 0xFFFFFFFF);
+        }
     }
 
     /** Writes the bitmap as a JPEG (quality 0..100, clamped); false when it cannot be written. */
@@ -151,7 +200,7 @@ public class StillImageContext {
         }
     }
 
-    /** Writes the image as a JPEG file (quality 0..100, clamped); the camera stand-in writes its stills with it too. */
+    /** Writes the image as a JPEG file (quality 0..100, clamped). */
     static void writeJpeg(BufferedImage img, String filename, int quality) throws IOException {
         ImageWriter writer = ImageIO.getImageWritersByFormatName("jpeg").next();
         ImageWriteParam param = writer.getDefaultWriteParam();
