@@ -8,8 +8,6 @@ public class Rect {
     public int right;
     public int bottom;
 
-    public Rect() {}
-
     public Rect(int left, int top, int right, int bottom) {
         this.left = left; this.top = top; this.right = right; this.bottom = bottom;
     }

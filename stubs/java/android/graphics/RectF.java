@@ -8,8 +8,6 @@ public class RectF {
     public float right;
     public float bottom;
 
-    public RectF() {}
-
     public RectF(float left, float top, float right, float bottom) {
         this.left = left; this.top = top; this.right = right; this.bottom = bottom;
     }

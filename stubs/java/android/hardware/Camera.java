@@ -92,10 +92,6 @@ public class Camera {
 
         public List<String> getSupportedFocusModes() { return split("focus-mode-values"); }
 
-        public void setFlashMode(String value) { set("flash-mode", value); }
-
-        public String getFlashMode() { return get("flash-mode"); }
-
         public boolean isAutoExposureLockSupported() { return "true".equals(get("auto-exposure-lock-supported")); }
 
         public void setAutoExposureLock(boolean toggle) { set("auto-exposure-lock", Boolean.toString(toggle)); }

@@ -5,7 +5,5 @@ package android.os;
 public class Handler {
     private final Looper mLooper;
 
-    public Handler() { this(Looper.myLooper()); }
-
     public Handler(Looper looper) { mLooper = looper; }
 }

@@ -9,6 +9,4 @@ public class Looper {
     private Looper(Thread thread) { mThread = thread; }
 
     public static Looper getMainLooper() { return MAIN; }
-
-    public static Looper myLooper() { return new Looper(Thread.currentThread()); }
 }

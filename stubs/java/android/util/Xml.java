@@ -64,13 +64,6 @@ public final class Xml {
             }
         }
 
-        public int nextTag() {
-            int e = next();
-            if (e == TEXT && getText().trim().isEmpty()) e = next();
-            if (e != START_TAG && e != END_TAG) throw new IllegalStateException("expected a start or end tag");
-            return e;
-        }
-
         public int getDepth() { return mDepth; }
 
         public String getName() { return mEvent == START_TAG || mEvent == END_TAG ? mReader.getLocalName() : null; }
@@ -109,12 +102,6 @@ public final class Xml {
             call(() -> mWriter = f.createXMLStreamWriter(writer));
         }
 
-        public void startDocument(String encoding, Boolean standalone) {
-            call(() -> mWriter.writeStartDocument(encoding == null ? "UTF-8" : encoding, "1.0"));
-        }
-
-        public void endDocument() { call(() -> { mWriter.writeEndDocument(); mWriter.flush(); }); }
-
         public XmlSerializer startTag(String namespace, String name) {
             return call(() -> {
                 if (ns(namespace) == null) mWriter.writeStartElement(name);
@@ -128,8 +115,6 @@ public final class Xml {
                 else mWriter.writeAttribute(namespace, name, value);
             });
         }
-
-        public XmlSerializer text(String text) { return call(() -> mWriter.writeCharacters(text)); }
 
         public XmlSerializer endTag(String namespace, String name) { return call(() -> mWriter.writeEndElement()); }
 

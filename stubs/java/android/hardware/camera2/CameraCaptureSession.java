@@ -9,7 +9,5 @@ public abstract class CameraCaptureSession {
         public abstract void onConfigureFailed(CameraCaptureSession session);
     }
 
-    public static abstract class CaptureCallback {
-        public void onCaptureSequenceCompleted(CameraCaptureSession session, int sequenceId, long frameNumber) {}
-    }
+    public static abstract class CaptureCallback {}
 }

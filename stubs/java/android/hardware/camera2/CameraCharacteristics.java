@@ -13,10 +13,8 @@ public final class CameraCharacteristics {
 
     public static final int LENS_FACING_FRONT = 0;
     public static final int LENS_FACING_BACK = 1;
-    public static final Key<Integer> LENS_FACING = new Key<>("android.lens.facing");
     public static final Key<Boolean> FLASH_INFO_AVAILABLE = new Key<>("android.flash.info.available");
     public static final Key<Float> SCALER_AVAILABLE_MAX_DIGITAL_ZOOM = new Key<>("android.scaler.availableMaxDigitalZoom");
-    public static final Key<Integer> CONTROL_MAX_REGIONS_AF = new Key<>("android.control.maxRegionsAf");
 
     private final java.util.Map<String, Object> mValues = new java.util.LinkedHashMap<>();
 

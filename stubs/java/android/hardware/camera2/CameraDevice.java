@@ -10,6 +10,4 @@ public abstract class CameraDevice {
 
         public abstract void onError(CameraDevice camera, int error);
     }
-
-    public abstract String getId();
 }

@@ -12,7 +12,6 @@ public interface XmlPullParser {
     void setInput(java.io.Reader in);
     int getEventType();
     int next();
-    int nextTag();
     int getDepth();
     String getName();
     String getText();

@@ -4,11 +4,8 @@ package org.xmlpull.v1;
 
 public interface XmlSerializer {
     void setOutput(java.io.Writer writer);
-    void startDocument(String encoding, Boolean standalone);
-    void endDocument();
     XmlSerializer startTag(String namespace, String name);
     XmlSerializer attribute(String namespace, String name, String value);
-    XmlSerializer text(String text);
     XmlSerializer endTag(String namespace, String name);
     void flush();
 }

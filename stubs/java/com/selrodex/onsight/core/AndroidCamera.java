@@ -38,7 +38,7 @@ public class AndroidCamera implements Camera.AutoFocusCallback, Camera.AutoFocus
     /** Saves the picture bytes to the path of the last captureStillImage: done (STOPPED) or a disk-write error. */
     public void onPictureTaken(byte[] data, Camera camera) { mCamera.saveStill(data); }
 
-    // ---- IAndroidCamera, on the in-memory camera
+    // ---- the members both backends share, on the in-memory camera
 
     public Resolution getCurrentStillResolution() { return mCamera.getCurrentStillResolution(); }
 

@@ -360,22 +360,11 @@ public class AndroidCamera2 implements IAndroidCamera {
             return f != null && f;
         }
 
-        private CaptureRequest.Builder builder(int intent) {
-            CaptureRequest.Builder b = new CaptureRequest.Builder();
-            b.set(CaptureRequest.CONTROL_CAPTURE_INTENT, intent);
-            b.set(CaptureRequest.CONTROL_ZOOM_RATIO, mDeviceZoom);
-            b.set(CaptureRequest.FLASH_MODE, mDeviceTorch ? CaptureRequest.FLASH_MODE_TORCH
-                    : mDeviceFlash == FlashMode.OFF ? CaptureRequest.FLASH_MODE_OFF : CaptureRequest.FLASH_MODE_SINGLE);
-            return b;
-        }
-
-        private void update() { if (mPreviewBuilder != null) mPreviewBuilder = builder(CaptureRequest.CONTROL_CAPTURE_INTENT_PREVIEW); }
-
         /** Null until onOpened, and again after close, onDisconnected or onError. */
         public CaptureRequest.Builder getPreviewRequestBuilder() { return mPreviewBuilder; }
 
         public CaptureRequest.Builder createStillCaptureRequestBuilder() {
-            return mDeviceOpen ? builder(CaptureRequest.CONTROL_CAPTURE_INTENT_STILL_CAPTURE) : null;
+            return mDeviceOpen ? new CaptureRequest.Builder() : null;
         }
 
         @Override
@@ -383,7 +372,7 @@ public class AndroidCamera2 implements IAndroidCamera {
             mDevice = camera;
             mDeviceOpen = true;
             mDeviceError = 0;
-            mPreviewBuilder = builder(CaptureRequest.CONTROL_CAPTURE_INTENT_PREVIEW);
+            mPreviewBuilder = new CaptureRequest.Builder();
         }
 
         @Override
@@ -412,20 +401,17 @@ public class AndroidCamera2 implements IAndroidCamera {
         public void setZoomFactor(float zoom) {
             Float max = mCharacteristics == null ? null : mCharacteristics.get(CameraCharacteristics.SCALER_AVAILABLE_MAX_DIGITAL_ZOOM);
             mDeviceZoom = Math.max(1f, Math.min(max == null ? 1f : max, zoom));
-            update();
         }
 
         public boolean setFlashMode(FlashMode mode) {
             if (mode != FlashMode.OFF && !hasFlash()) return false;
             mDeviceFlash = mode;
-            update();
             return true;
         }
 
         public boolean setTorchState(boolean on) {
             if (on && !hasFlash()) return false;
             mDeviceTorch = on;
-            update();
             return true;
         }
 
@@ -486,23 +472,13 @@ public class AndroidCamera2 implements IAndroidCamera {
         }
     }
 
-    public static class PreviewCaptureSessionCallback extends CameraCaptureSession.CaptureCallback {
-        int mSequences;
+    public static class PreviewCaptureSessionCallback extends CameraCaptureSession.CaptureCallback {}
 
-        @Override
-        public void onCaptureSequenceCompleted(CameraCaptureSession session, int sequenceId, long frameNumber) { mSequences++; }
-    }
-
-    /** Ends the capture process of its session when the still sequence completes. */
+    /** The capture callback of a session's still capture. */
     public class StillCaptureSessionCallback extends CameraCaptureSession.CaptureCallback {
         final CaptureSessionState mSessionState;
 
         public StillCaptureSessionCallback(CaptureSessionState sessionState) { mSessionState = sessionState; }
-
-        @Override
-        public void onCaptureSequenceCompleted(CameraCaptureSession session, int sequenceId, long frameNumber) {
-            if (mSessionState != null) mSessionState.endCaptureProcess();
-        }
     }
 
     /** Camera messages, run at once on the outer camera; each answers whether it took. */
@@ -629,10 +605,8 @@ public class AndroidCamera2 implements IAndroidCamera {
                 sManager = new CameraManager();
                 for (Info c : CAMERAS.values()) {
                     CameraCharacteristics ch = new CameraCharacteristics();
-                    ch.set(CameraCharacteristics.LENS_FACING, c.facing == Facing.BACK ? CameraCharacteristics.LENS_FACING_BACK : CameraCharacteristics.LENS_FACING_FRONT);
                     ch.set(CameraCharacteristics.FLASH_INFO_AVAILABLE, c.flash);
                     ch.set(CameraCharacteristics.SCALER_AVAILABLE_MAX_DIGITAL_ZOOM, c.maxZoom);
-                    ch.set(CameraCharacteristics.CONTROL_MAX_REGIONS_AF, c.focusAtPoint ? 1 : 0);
                     sManager.addCamera(c.id, ch);
                 }
             }

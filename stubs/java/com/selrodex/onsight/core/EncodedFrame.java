@@ -13,6 +13,4 @@ public class EncodedFrame {
         this.timestamp = timestamp;
         this.keyFrame = keyFrame;
     }
-
-    public int size() { return data == null ? 0 : data.length; }
 }

@@ -15,8 +15,6 @@ public class EncoderConfig {
     public int colorFormat = COLOR_FORMAT_YUV420_SEMIPLANAR;
     public int encodingMethod = AndroidEncoder.ENCODING_METHOD_BUFFER;
 
-    public EncoderConfig() {}
-
     public EncoderConfig(int width, int height, int frameRate, int bitRate, int iFrameInterval) {
         this.width = width;
         this.height = height;

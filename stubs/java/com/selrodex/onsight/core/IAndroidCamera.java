@@ -2,8 +2,6 @@
 // both camera backends (AndroidCamera, AndroidCamera2) implement, with their facing, flash modes and camera ids.
 package com.selrodex.onsight.core;
 
-import android.graphics.SurfaceTexture;
-
 public interface IAndroidCamera {
     enum Facing { BACK, FRONT }
 
@@ -19,39 +17,4 @@ public interface IAndroidCamera {
         @Override
         public String toString() { return id; }
     }
-
-    AndroidCaptureManager.Resolution getCurrentStillResolution();
-    Facing getFacing();
-    FlashMode getFlashMode();
-    void setFlashMode(FlashMode mode);
-    boolean getFreeze();
-    String getId();
-    int getIlluminationLevel();
-    boolean getIlluminationMode();
-    void setIlluminationMode(boolean on);
-    float getMaxDigitalZoom();
-    int getOrientation();
-    void setOrientation(int orientation);
-    int getStillImageError();
-    float getZoomFactor();
-    void setZoomFactor(float zoom);
-    boolean captureStillImage(String path, int jpegQuality);
-    void close(boolean waitForRelease);
-    AndroidCaptureManager.Resolution getStillImageResolutions(int index);
-    int getStillImageState(int timeoutMs);
-    void lockOrientation();
-    boolean open();
-    boolean open(String id);
-    boolean openMain();
-    void setEncodingState(boolean encoding);
-    void setFlashTrackIllumMode(boolean on);
-    boolean setFreeze(boolean freeze);
-    boolean setIlluminationLevel(int level);
-    void setOverlay(boolean enableDate, int position, String gpsText, int textSize, boolean enableGps);
-    void setStillImageAspect(float aspect);
-    void setStillImageMaxHeight(float maxHeight);
-    boolean setStillImageResolutionByProfile(AndroidCaptureManager.Resolution resolution);
-    void setSurfaceTexture(SurfaceTexture texture);
-    void unlockOrientation(int orientation);
-    void updateAvailability();
 }

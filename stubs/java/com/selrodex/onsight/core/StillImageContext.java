@@ -109,9 +109,6 @@ public class StillImageContext {
         resolution = new AndroidCaptureManager.Resolution(b.getWidth(), b.getHeight());
     }
 
-    /** The still that createBitmap made, or null. */
-    Bitmap getBitmap() { return mBitmap; }
-
     /**
      * The size left of inputSize once it is cropped (centred) to previewAspect and then to
      * outputAspect; an aspect <= 0 crops nothing. E.g. 4000x3000, 16/9, 4/3 gives 3000x2250.

@@ -8,8 +8,6 @@ public abstract class RepeatingTaskThread {
     private volatile boolean mRunning;
     private Thread mThread;
 
-    public RepeatingTaskThread() { this(5); }
-
     public RepeatingTaskThread(long intervalMs) { mIntervalMs = intervalMs; }
 
     protected abstract void doTask();
@@ -43,8 +41,6 @@ public abstract class RepeatingTaskThread {
         }
         return true;
     }
-
-    public boolean isRunning() { return mRunning; }
 
     private void loop() {
         while (mRunning) {
