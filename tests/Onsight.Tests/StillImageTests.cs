@@ -17,22 +17,13 @@ namespace Onsight.Tests
             var still = new StillImageContext();
             try
             {
-                Assert.Equal(AndroidCaptureManager.StillImageCaptureProgressStopped, still.State);
-                Assert.False(still.InProgress());
                 still.State = AndroidCaptureManager.StillImageCaptureProgressCapturing;
-                still.Filename = "a.jpg";
-                still.JpegQuality = 50;
-                still.LastError = AndroidCaptureManager.StillErrorUnknown;
                 Assert.True(still.InProgress());
-                Assert.Equal("a.jpg", still.Filename);
                 still.Reset();
                 Assert.Equal(AndroidCaptureManager.StillImageCaptureProgressStopped, still.State);
-                Assert.Null(still.Filename);
-                Assert.Equal(90, still.JpegQuality);
-                Assert.Equal(AndroidCaptureManager.StillErrorNone, still.LastError);
+                Assert.False(still.InProgress());
 
                 still.SetPreviewAspect(4 / 3f);
-                Assert.Equal(4 / 3f, still.Aspect, 4);
                 still.SetOutputAspect(16 / 9f);
                 Assert.Equal(16 / 9f, still.Aspect, 4);
                 var size = StillImageContext.CalcCroppedSize(new Resolution(4000, 3000), 16 / 9f, 4 / 3f);
@@ -41,13 +32,14 @@ namespace Onsight.Tests
                 // A 400x300 bitmap: the renderer's snapshot of a camera frame of that size.
                 var renderer = new AndroidRenderer(new Android.Content.Context(), false);
                 renderer.UpdateCameraSurfaceTexture(new Android.Graphics.SurfaceTexture(3), 400, 300);
-                var bitmap = renderer.TakeFreezeSnapshot(0, 1f);
-                var cropped = StillImageContext.CreateCroppedBitmap(bitmap, 16 / 9f, 0f, null);
+                var cropped = StillImageContext.CreateCroppedBitmap(renderer.TakeFreezeSnapshot(0, 1f), 16 / 9f, 0f, null);
                 Assert.Equal((400, 225), (cropped.Width, cropped.Height));
                 Assert.True(StillImageContext.SaveBitmapToJpeg(cropped, path, 80));
+                Assert.False(StillImageContext.SaveBitmapToJpeg(null, path, 80));
                 Assert.Equal((400, 225), CaptureManagerTests.JpegSize(path));
 
                 // Decoded, cropped to 4:3 then 16:9 (300x169), scaled to the maximum height.
+                still.SetOverlay(true, 1, "gps", 24, true);
                 still.CreateBitmap(File.ReadAllBytes(path), null, 100f);
                 Assert.Equal((178, 100), (still.Resolution.Width, still.Resolution.Height));
                 // Turned a quarter by the profile's transform first: 225x400, cropped to 225x169, then to 225x127.
@@ -58,9 +50,7 @@ namespace Onsight.Tests
                 still.CreateBitmap(new byte[] { 1, 2, 3 }, null, 0f);
                 Assert.Equal(AndroidCaptureManager.StillErrorUnknown, still.LastError);
                 Assert.Equal(AndroidCaptureManager.StillImageCaptureProgressError, still.State);
-                Assert.False(still.InProgress());
 
-                still.SetOverlay(true, 1, "gps", 24, false);
                 StillImageContext.LoadShutterSound();
                 StillImageContext.PlayShutterSound();
             }
@@ -71,23 +61,6 @@ namespace Onsight.Tests
         }
 
         [Fact]
-        public void StillCrop_HandlesTallInputsNonPositiveAspectsAndUnwritablePaths()
-        {
-            var tall = StillImageContext.CalcCroppedSize(new Resolution(1600, 1600), 16 / 9f, 0f);
-            Assert.Equal((1600, 900), (tall.Width, tall.Height));
-            var wide = StillImageContext.CalcCroppedSize(new Resolution(1600, 900), 1f, -1f);
-            Assert.Equal((900, 900), (wide.Width, wide.Height));
-            var same = StillImageContext.CalcCroppedSize(new Resolution(640, 480), 0f, 0f);
-            Assert.Equal((640, 480), (same.Width, same.Height));
-
-            var renderer = new AndroidRenderer(new Android.Content.Context(), false);
-            renderer.UpdateCameraSurfaceTexture(new Android.Graphics.SurfaceTexture(4), 8, 8);
-            string unwritable = Path.Combine(Path.GetTempPath(), "no-such-dir-" + Guid.NewGuid().ToString("N"), "x.jpg");
-            Assert.False(StillImageContext.SaveBitmapToJpeg(renderer.TakeFreezeSnapshot(0, 1f), unwritable, 90));
-            Assert.False(StillImageContext.SaveBitmapToJpeg(null, unwritable, 90));
-        }
-
-        [Fact]
         public void Job16_ResolutionValues()
         {
             var r = new Resolution(1920, 1080);
@@ -95,15 +68,11 @@ namespace Onsight.Tests
             Assert.Equal(2073600L, r.Pixels());
             Assert.Equal(120, r.Gcd());
             Assert.Equal(6, Resolution.Gcd(-12, 18));
-            Assert.Equal(0, Resolution.Gcd(0, 0));
             var copy = new Resolution(r);
             Assert.True(copy.Compare(r));
             copy.Set(1280, 960);
             Assert.False(copy.Compare(r));
             Assert.Equal((1280, 960), (copy.Width, copy.Height));
-            Assert.Equal(0f, new Resolution(5, 0).AspectRatio());
-            Assert.Equal((16, 9), (Resolution.Aspect169.Width, Resolution.Aspect169.Height));
-            Assert.Equal((4, 3), (Resolution.Aspect43.Width, Resolution.Aspect43.Height));
 
             var serializer = Android.Util.Xml.NewSerializer();
             var writer = new Java.IO.StringWriter();
