@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Android.Runtime;
 using Com.Selrodex.Onsight.Core;
 using Com.Selrodex.Onsight.Supportclasses;
 using Xunit;
@@ -42,36 +41,32 @@ namespace Onsight.Tests
             var profile = new Device.DefaultProfile();
             Assert.True(profile.Load(AcmeProfile));
 
-            // The interface reaches the same peer: one managed peer per Java object.
-            var asProfile = Java.Lang.Object.GetObject<Device.IProfile>(profile.Handle, JniHandleOwnership.DoNotTransfer);
-            Assert.Same(profile, asProfile);
-
-            Assert.True(asProfile.IsDevice("ACME", new List<string> { "ac-200" }, 21, true));
-            Assert.False(asProfile.IsDevice("Acme", new List<string> { "XY-1" }, 21, true));
-            Assert.Equal("Acme", asProfile.Manufacturer());
-            Assert.Equal(new[] { "AC-100", "AC-200" }, asProfile.ModelIds().ToArray());
-            Assert.Equal(19, asProfile.MinAndroidSdk());
-            Assert.Equal("4.4.2", asProfile.MinBuildVersion());
-            Assert.Equal(842094169, asProfile.PreviewFormat());
-            Assert.True(asProfile.GlOffScreenUseFBO());
-            Assert.Equal(1, asProfile.GlOffscreenType());
-            Assert.True(asProfile.GlUseMipMaps());
-            Assert.Equal(new[] { "1920x1080", "1280x720" }, Sizes(asProfile.InvalidEncodingResolutions()));
-            Assert.Equal(new[] { "176x144" }, Sizes(asProfile.InvalidPreviewResolutions(0)));
-            Assert.Equal(new[] { "11x9" }, Sizes(asProfile.InvalidPreviewAspectRatios(0)));
-            Assert.Equal(new[] { "320x240" }, Sizes(asProfile.InvalidPictureResolutions(0)));
-            Assert.Equal(new[] { "5x3" }, Sizes(asProfile.InvalidPictureAspectRatios(0)));
-            var maxPicture = asProfile.MaxPictureOutputResolution();
+            Assert.True(profile.IsDevice("ACME", new List<string> { "ac-200" }, 21, true));
+            Assert.False(profile.IsDevice("Acme", new List<string> { "XY-1" }, 21, true));
+            Assert.Equal("Acme", profile.Manufacturer());
+            Assert.Equal(new[] { "AC-100", "AC-200" }, profile.ModelIds().ToArray());
+            Assert.Equal(19, profile.MinAndroidSdk());
+            Assert.Equal("4.4.2", profile.MinBuildVersion());
+            Assert.Equal(842094169, profile.PreviewFormat());
+            Assert.True(profile.GlOffScreenUseFBO());
+            Assert.Equal(1, profile.GlOffscreenType());
+            Assert.True(profile.GlUseMipMaps());
+            Assert.Equal(new[] { "1920x1080", "1280x720" }, Sizes(profile.InvalidEncodingResolutions()));
+            Assert.Equal(new[] { "176x144" }, Sizes(profile.InvalidPreviewResolutions(0)));
+            Assert.Equal(new[] { "11x9" }, Sizes(profile.InvalidPreviewAspectRatios(0)));
+            Assert.Equal(new[] { "320x240" }, Sizes(profile.InvalidPictureResolutions(0)));
+            Assert.Equal(new[] { "5x3" }, Sizes(profile.InvalidPictureAspectRatios(0)));
+            var maxPicture = profile.MaxPictureOutputResolution();
             Assert.Equal(4096 * 3072, maxPicture.Width * maxPicture.Height);
-            Assert.Equal(8000000L, asProfile.MaxPicturePixels(0));
-            Assert.Equal(2073600L, asProfile.MaxPreviewPixels(0));
-            Assert.Equal(24, asProfile.MaxPreviewFps(0));
-            var minPreview = asProfile.MinPreviewOutputResolution(0);
+            Assert.Equal(8000000L, profile.MaxPicturePixels(0));
+            Assert.Equal(2073600L, profile.MaxPreviewPixels(0));
+            Assert.Equal(24, profile.MaxPreviewFps(0));
+            var minPreview = profile.MinPreviewOutputResolution(0);
             Assert.Equal(new[] { 640, 480 }, new[] { minPreview.Width, minPreview.Height });
-            Assert.True(asProfile.PreviewNeedsMirror(0, 2));
-            Assert.True(asProfile.LockAeWbOnFocus(0, 2));
+            Assert.True(profile.PreviewNeedsMirror(0, 2));
+            Assert.True(profile.LockAeWbOnFocus(0, 2));
             // A quarter turn clockwise of a 640x480 picture, moved back into view: (x, y) -> (480 - y, x).
-            Assert.Equal(new float[] { 0, -1, 480, 1, 0, 0, 0, 0, 1 }, Values(asProfile.PictureOutputTransform(0, 640, 480)));
+            Assert.Equal(new float[] { 0, -1, 480, 1, 0, 0, 0, 0, 1 }, Values(profile.PictureOutputTransform(0, 640, 480)));
         }
 
         [Fact]

@@ -5,27 +5,10 @@ using Java.Interop;
 namespace Com.Selrodex.Onsight.Supportclasses {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrodex.onsight.supportclasses']/class[@name='CoreApi']"
-	[global::Android.Runtime.Register ("com/selrodex/onsight/supportclasses/CoreApi", DoNotGenerateAcw=true)]
-	public partial class CoreApi : global::Java.Lang.Object {
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrodex/onsight/supportclasses/CoreApi", typeof (CoreApi));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected CoreApi (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	/// <summary>
+	/// The container of the CoreApi enums. Nothing reaches a CoreApi object itself.
+	/// </summary>
+	public partial class CoreApi {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.selrodex.onsight.supportclasses']/class[@name='CoreApi.EVideoInitEventType']"
 		[global::Android.Runtime.Register ("com/selrodex/onsight/supportclasses/CoreApi$EVideoInitEventType", DoNotGenerateAcw=true)]

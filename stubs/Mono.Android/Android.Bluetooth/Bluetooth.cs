@@ -54,30 +54,11 @@ namespace Android.Bluetooth {
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='android.bluetooth']/class[@name='BluetoothGattCharacteristic']/method[@name='setValue' and count(parameter)=1]"
-		[Register ("setValue", "([B)Z", "")]
-		public unsafe bool SetValue (byte[] value)
-		{
-			const string __id = "setValue.([B)Z";
-			IntPtr native_value = JNIEnv.NewArray (value);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_value);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			} finally {
-				if (value != null) {
-					JNIEnv.CopyArray (native_value, value);
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
-		}
 	}
 
 	[global::System.Flags]
 	public enum GattProperty {
 		Read = 2,
-		WriteNoResponse = 4,
 		Write = 8,
 		Notify = 16,
 	}

@@ -33,76 +33,12 @@ namespace Android.Graphics {
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.graphics']/interface[@name='SurfaceTexture.OnFrameAvailableListener']"
-		[Register ("android/graphics/SurfaceTexture$OnFrameAvailableListener", "", "Android.Graphics.SurfaceTexture+IOnFrameAvailableListenerInvoker")]
+		[Register ("android/graphics/SurfaceTexture$OnFrameAvailableListener", DoNotGenerateAcw=true)]
 		public partial interface IOnFrameAvailableListener : IJavaObject, IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.graphics']/interface[@name='SurfaceTexture.OnFrameAvailableListener']/method[@name='onFrameAvailable' and count(parameter)=1]"
-			[Register ("onFrameAvailable", "(Landroid/graphics/SurfaceTexture;)V", "GetOnFrameAvailable_Landroid_graphics_SurfaceTexture_Handler:Android.Graphics.SurfaceTexture+IOnFrameAvailableListenerInvoker, Mono.Android")]
+			[Register ("onFrameAvailable", "(Landroid/graphics/SurfaceTexture;)V", "")]
 			void OnFrameAvailable (global::Android.Graphics.SurfaceTexture surfaceTexture);
-		}
-
-		[Register ("android/graphics/SurfaceTexture$OnFrameAvailableListener", DoNotGenerateAcw=true)]
-		internal partial class IOnFrameAvailableListenerInvoker : global::Java.Lang.Object, IOnFrameAvailableListener {
-
-			static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/SurfaceTexture$OnFrameAvailableListener", typeof (IOnFrameAvailableListenerInvoker));
-
-			static IntPtr java_class_ref => _members.JniPeerType.PeerReference.Handle;
-
-			IntPtr class_ref;
-
-			public override JniPeerMembers JniPeerMembers => _members;
-			protected override IntPtr ThresholdClass => class_ref;
-			protected override Type ThresholdType => _members.ManagedPeerType;
-
-			public IOnFrameAvailableListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-			{
-				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
-				class_ref = JNIEnv.NewGlobalRef (local_ref);
-				JNIEnv.DeleteLocalRef (local_ref);
-			}
-
-			static IntPtr Validate (IntPtr handle)
-			{
-				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-							JNIEnv.GetClassNameFromInstance (handle), "android.graphics.SurfaceTexture.OnFrameAvailableListener"));
-				return handle;
-			}
-
-			protected override void Dispose (bool disposing)
-			{
-				if (class_ref != IntPtr.Zero)
-					JNIEnv.DeleteGlobalRef (class_ref);
-				class_ref = IntPtr.Zero;
-				base.Dispose (disposing);
-			}
-
-			static Delegate cb_onFrameAvailable_Landroid_graphics_SurfaceTexture_;
-#pragma warning disable 0169
-			static Delegate GetOnFrameAvailable_Landroid_graphics_SurfaceTexture_Handler ()
-			{
-				if (cb_onFrameAvailable_Landroid_graphics_SurfaceTexture_ == null)
-					cb_onFrameAvailable_Landroid_graphics_SurfaceTexture_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnFrameAvailable_Landroid_graphics_SurfaceTexture_);
-				return cb_onFrameAvailable_Landroid_graphics_SurfaceTexture_;
-			}
-
-			static void n_OnFrameAvailable_Landroid_graphics_SurfaceTexture_ (IntPtr jnienv, IntPtr native__this, IntPtr native_surfaceTexture)
-			{
-				global::Android.Graphics.SurfaceTexture.IOnFrameAvailableListener __this = global::Java.Lang.Object.GetObject<global::Android.Graphics.SurfaceTexture.IOnFrameAvailableListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Graphics.SurfaceTexture surfaceTexture = global::Java.Lang.Object.GetObject<global::Android.Graphics.SurfaceTexture> (native_surfaceTexture, JniHandleOwnership.DoNotTransfer);
-				__this.OnFrameAvailable (surfaceTexture);
-			}
-#pragma warning restore 0169
-
-			IntPtr id_onFrameAvailable_Landroid_graphics_SurfaceTexture_;
-			public unsafe void OnFrameAvailable (global::Android.Graphics.SurfaceTexture surfaceTexture)
-			{
-				if (id_onFrameAvailable_Landroid_graphics_SurfaceTexture_ == IntPtr.Zero)
-					id_onFrameAvailable_Landroid_graphics_SurfaceTexture_ = JNIEnv.GetMethodID (class_ref, "onFrameAvailable", "(Landroid/graphics/SurfaceTexture;)V");
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (surfaceTexture);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFrameAvailable_Landroid_graphics_SurfaceTexture_, __args);
-			}
 		}
 	}
 
@@ -194,20 +130,6 @@ namespace Android.Graphics {
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='Point']/field[@name='x']"
-		[Register ("x")]
-		public int X {
-			get { return _members.InstanceFields.GetInt32Value ("x.I", this); }
-			set { _members.InstanceFields.SetValue ("x.I", this, value); }
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='Point']/field[@name='y']"
-		[Register ("y")]
-		public int Y {
-			get { return _members.InstanceFields.GetInt32Value ("y.I", this); }
-			set { _members.InstanceFields.SetValue ("y.I", this, value); }
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.graphics']/class[@name='PointF']"
@@ -226,14 +148,12 @@ namespace Android.Graphics {
 		[Register ("x")]
 		public float X {
 			get { return _members.InstanceFields.GetSingleValue ("x.F", this); }
-			set { _members.InstanceFields.SetValue ("x.F", this, value); }
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='PointF']/field[@name='y']"
 		[Register ("y")]
 		public float Y {
 			get { return _members.InstanceFields.GetSingleValue ("y.F", this); }
-			set { _members.InstanceFields.SetValue ("y.F", this, value); }
 		}
 	}
 
@@ -253,28 +173,24 @@ namespace Android.Graphics {
 		[Register ("left")]
 		public int Left {
 			get { return _members.InstanceFields.GetInt32Value ("left.I", this); }
-			set { _members.InstanceFields.SetValue ("left.I", this, value); }
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='Rect']/field[@name='top']"
 		[Register ("top")]
 		public int Top {
 			get { return _members.InstanceFields.GetInt32Value ("top.I", this); }
-			set { _members.InstanceFields.SetValue ("top.I", this, value); }
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='Rect']/field[@name='right']"
 		[Register ("right")]
 		public int Right {
 			get { return _members.InstanceFields.GetInt32Value ("right.I", this); }
-			set { _members.InstanceFields.SetValue ("right.I", this, value); }
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='Rect']/field[@name='bottom']"
 		[Register ("bottom")]
 		public int Bottom {
 			get { return _members.InstanceFields.GetInt32Value ("bottom.I", this); }
-			set { _members.InstanceFields.SetValue ("bottom.I", this, value); }
 		}
 	}
 
@@ -294,28 +210,24 @@ namespace Android.Graphics {
 		[Register ("left")]
 		public float Left {
 			get { return _members.InstanceFields.GetSingleValue ("left.F", this); }
-			set { _members.InstanceFields.SetValue ("left.F", this, value); }
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='RectF']/field[@name='top']"
 		[Register ("top")]
 		public float Top {
 			get { return _members.InstanceFields.GetSingleValue ("top.F", this); }
-			set { _members.InstanceFields.SetValue ("top.F", this, value); }
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='RectF']/field[@name='right']"
 		[Register ("right")]
 		public float Right {
 			get { return _members.InstanceFields.GetSingleValue ("right.F", this); }
-			set { _members.InstanceFields.SetValue ("right.F", this, value); }
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='RectF']/field[@name='bottom']"
 		[Register ("bottom")]
 		public float Bottom {
 			get { return _members.InstanceFields.GetSingleValue ("bottom.F", this); }
-			set { _members.InstanceFields.SetValue ("bottom.F", this, value); }
 		}
 	}
 }

@@ -43,17 +43,6 @@ namespace Android.Hardware.Camera2 {
 		}
 	}
 
-	[Register ("android/hardware/camera2/CameraDevice", DoNotGenerateAcw=true)]
-	internal partial class CameraDeviceInvoker : CameraDevice {
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/hardware/camera2/CameraDevice", typeof (CameraDeviceInvoker));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		public CameraDeviceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-	}
-
 	public enum CameraError {
 		CameraInUse = 1,
 		MaxCamerasInUse = 2,
@@ -107,17 +96,6 @@ namespace Android.Hardware.Camera2 {
 
 			protected CaptureCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
-	}
-
-	[Register ("android/hardware/camera2/CameraCaptureSession", DoNotGenerateAcw=true)]
-	internal partial class CameraCaptureSessionInvoker : CameraCaptureSession {
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/hardware/camera2/CameraCaptureSession", typeof (CameraCaptureSessionInvoker));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		public CameraCaptureSessionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.hardware.camera2']/class[@name='CameraCharacteristics']"

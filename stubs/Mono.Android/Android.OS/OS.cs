@@ -16,20 +16,6 @@ namespace Android.OS {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.os']/class[@name='Handler']/constructor[@name='Handler' and count(parameter)=1]"
-		[Register (".ctor", "(Landroid/os/Looper;)V", "")]
-		public unsafe Handler (global::Android.OS.Looper looper) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "(Landroid/os/Looper;)V";
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((looper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) looper).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.os']/class[@name='Looper']"

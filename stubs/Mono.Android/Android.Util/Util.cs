@@ -17,21 +17,6 @@ namespace Android.Util {
 
 		internal Size (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.util']/class[@name='Size']/constructor[@name='Size' and count(parameter)=2]"
-		[Register (".ctor", "(II)V", "")]
-		public unsafe Size (int width, int height) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "(II)V";
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (width);
-			__args [1] = new JniArgumentValue (height);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
-		}
-
 		public unsafe int Width {
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.util']/class[@name='Size']/method[@name='getWidth' and count(parameter)=0]"
 			[Register ("getWidth", "()I", "")]

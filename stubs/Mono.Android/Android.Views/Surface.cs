@@ -16,17 +16,5 @@ namespace Android.Views {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Surface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.view']/class[@name='Surface']/constructor[@name='Surface' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe Surface () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-		}
 	}
 }

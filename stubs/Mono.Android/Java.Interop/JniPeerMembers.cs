@@ -172,8 +172,6 @@ namespace Java.Interop {
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticVoidMethod (members.Class, M (encodedMember), (JValue*) parameters);
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticBooleanMethod (members.Class, M (encodedMember), (JValue*) parameters);
 		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticIntMethod (members.Class, M (encodedMember), (JValue*) parameters);
-		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticLongMethod (members.Class, M (encodedMember), (JValue*) parameters);
-		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticFloatMethod (members.Class, M (encodedMember), (JValue*) parameters);
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 			new JniObjectReference (JNIEnv.CallStaticObjectMethod (members.Class, M (encodedMember), (JValue*) parameters), JniObjectReferenceType.Local);
 	}
@@ -196,7 +194,6 @@ namespace Java.Interop {
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => JniFunctions.SetBooleanField (JniFunctions.Env, H (self), F (encodedMember), (byte) (value ? 1 : 0));
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => JniFunctions.SetIntField (JniFunctions.Env, H (self), F (encodedMember), value);
 		public void SetValue (string encodedMember, IJavaPeerable self, long value) => JniFunctions.SetLongField (JniFunctions.Env, H (self), F (encodedMember), value);
-		public void SetValue (string encodedMember, IJavaPeerable self, float value) => JniFunctions.SetFloatField (JniFunctions.Env, H (self), F (encodedMember), value);
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => JniFunctions.SetObjectField (JniFunctions.Env, H (self), F (encodedMember), value.Handle);
 	}
 

@@ -30,9 +30,6 @@ namespace Java.Lang {
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 
-		/// <summary>The Java class name of the throwable, such as java.io.IOException.</summary>
-		public string JavaClassName => JNIEnv.GetClassNameFromInstance (handle).Replace ('/', '.');
-
 		static unsafe IntPtr Create (string className, string message)
 		{
 			IntPtr cls = TypeManager.GetClass (className);

@@ -1,5 +1,5 @@
 // Stand-in for the Android framework for .NET (Mono.Android): the java.nio buffers that the binding passes, with the few members that tests use to
-// fill and read them. Java's own classes; the abstract ones are wrapped through their Invokers.
+// fill and read them. Java's own classes; the byte, float and int buffers are wrapped through their Invokers.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -36,17 +36,6 @@ namespace Java.Nio {
 		}
 	}
 
-	[Register ("java/nio/Buffer", DoNotGenerateAcw=true)]
-	internal partial class BufferInvoker : Buffer {
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/nio/Buffer", typeof (BufferInvoker));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		public BufferInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-	}
-
 	// Metadata.xml XPath class reference: path="/api/package[@name='java.nio']/class[@name='ByteBuffer']"
 	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw=true)]
 	public abstract partial class ByteBuffer : global::Java.Nio.Buffer {
@@ -68,25 +57,6 @@ namespace Java.Nio {
 			__args [0] = new JniArgumentValue (capacity);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			return global::Java.Lang.Object.GetObject<global::Java.Nio.ByteBuffer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='java.nio']/class[@name='ByteBuffer']/method[@name='get' and count(parameter)=1]"
-		[Register ("get", "([B)Ljava/nio/ByteBuffer;", "")]
-		public unsafe global::Java.Nio.ByteBuffer Get (byte[] dst)
-		{
-			const string __id = "get.([B)Ljava/nio/ByteBuffer;";
-			IntPtr native_dst = JNIEnv.NewArray (dst);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_dst);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Java.Nio.ByteBuffer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				if (dst != null) {
-					JNIEnv.CopyArray (native_dst, dst);
-					JNIEnv.DeleteLocalRef (native_dst);
-				}
-			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='java.nio']/class[@name='ByteBuffer']/method[@name='put' and count(parameter)=1]"

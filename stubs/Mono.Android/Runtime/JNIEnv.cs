@@ -10,8 +10,6 @@ namespace Android.Runtime {
 
 	public static unsafe class JNIEnv {
 
-		public static IntPtr Handle => Env;
-
 		// Classes and member ids
 
 		public static IntPtr FindClass (string classname)
@@ -147,7 +145,6 @@ namespace Android.Runtime {
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { var r = CallStaticObjectMethodA (Env, jclass, jmethod, parms); Check (); return r; }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { var r = CallStaticBooleanMethodA (Env, jclass, jmethod, parms); Check (); return r != 0; }
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { var r = CallStaticIntMethodA (Env, jclass, jmethod, parms); Check (); return r; }
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { var r = CallStaticLongMethodA (Env, jclass, jmethod, parms); Check (); return r; }
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { var r = CallStaticFloatMethodA (Env, jclass, jmethod, parms); Check (); return r; }
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { CallStaticVoidMethodA (Env, jclass, jmethod, parms); Check (); }
 
@@ -164,8 +161,6 @@ namespace Android.Runtime {
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => CallLongMethod (jobject, jmethod, null);
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => CallFloatMethod (jobject, jmethod, null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => CallVoidMethod (jobject, jmethod, null);
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualObjectMethod (jobject, jclass, jmethod, null);
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualBooleanMethod (jobject, jclass, jmethod, null);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualIntMethod (jobject, jclass, jmethod, null);
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualLongMethod (jobject, jclass, jmethod, null);
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualFloatMethod (jobject, jclass, jmethod, null);
@@ -173,7 +168,6 @@ namespace Android.Runtime {
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod (jclass, jmethod, null);
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => CallStaticBooleanMethod (jclass, jmethod, null);
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => CallStaticIntMethod (jclass, jmethod, null);
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => CallStaticLongMethod (jclass, jmethod, null);
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) => CallStaticFloatMethod (jclass, jmethod, null);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStaticVoidMethod (jclass, jmethod, null);
 
@@ -220,9 +214,7 @@ namespace Android.Runtime {
 
 		public static IntPtr NewArray (byte[] array) => NewPrimitive (array);
 		public static IntPtr NewArray (int[] array) => NewPrimitive (array);
-		public static IntPtr NewArray (long[] array) => NewPrimitive (array);
 		public static IntPtr NewArray (float[] array) => NewPrimitive (array);
-		public static IntPtr NewArray (bool[] array) => NewPrimitive (array);
 
 		/// <summary>A Java array of strings or of the Java class that T is registered under.</summary>
 		public static IntPtr NewArray<T> (T[] array)
@@ -274,7 +266,6 @@ namespace Android.Runtime {
 		}
 
 		public static void CopyArray (byte[] src, IntPtr dest) => Region (SetArrayRegion (typeof (byte)), dest, src);
-		public static void CopyArray (int[] src, IntPtr dest) => Region (SetArrayRegion (typeof (int)), dest, src);
 		public static void CopyArray (float[] src, IntPtr dest) => Region (SetArrayRegion (typeof (float)), dest, src);
 
 		public static int GetArrayLength (IntPtr array) => JniFunctions.GetArrayLength (Env, array);

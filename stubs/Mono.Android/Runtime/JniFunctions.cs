@@ -37,7 +37,6 @@ namespace Android.Runtime {
 		internal delegate void SetBool (IntPtr env, IntPtr obj, IntPtr fid, byte value);
 		internal delegate void SetInt (IntPtr env, IntPtr obj, IntPtr fid, int value);
 		internal delegate void SetLong (IntPtr env, IntPtr obj, IntPtr fid, long value);
-		internal delegate void SetFloat (IntPtr env, IntPtr obj, IntPtr fid, float value);
 		internal delegate IntPtr NewStringFn (IntPtr env, char* chars, int length);
 		internal delegate int LengthFn (IntPtr env, IntPtr obj);
 		internal delegate char* StringCharsFn (IntPtr env, IntPtr str, IntPtr isCopy);
@@ -107,12 +106,10 @@ namespace Android.Runtime {
 		internal static SetBool SetBooleanField => F<SetBool> (105);
 		internal static SetInt SetIntField => F<SetInt> (109);
 		internal static SetLong SetLongField => F<SetLong> (110);
-		internal static SetFloat SetFloatField => F<SetFloat> (111);
 		internal static IdFn GetStaticMethodID => F<IdFn> (113);
 		internal static CallRef CallStaticObjectMethodA => F<CallRef> (116);
 		internal static CallBool CallStaticBooleanMethodA => F<CallBool> (119);
 		internal static CallInt CallStaticIntMethodA => F<CallInt> (131);
-		internal static CallLong CallStaticLongMethodA => F<CallLong> (134);
 		internal static CallFloat CallStaticFloatMethodA => F<CallFloat> (137);
 		internal static CallVoid CallStaticVoidMethodA => F<CallVoid> (143);
 		internal static IdFn GetStaticFieldID => F<IdFn> (144);
