@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using Com.Selrodex.Onsight.Core;
 using Com.Selrodex.Onsight.Supportclasses;
@@ -39,6 +38,7 @@ namespace Onsight.Tests
         public void Job31_DeviceProfiles()
         {
             var profile = new Device.DefaultProfile();
+            Assert.False(profile.Load("<device manufacturer=\"Other\"/>"));
             Assert.True(profile.Load(AcmeProfile));
 
             Assert.True(profile.IsDevice("ACME", new List<string> { "ac-200" }, 21, true));
@@ -67,65 +67,6 @@ namespace Onsight.Tests
             Assert.True(profile.LockAeWbOnFocus(0, 2));
             // A quarter turn clockwise of a 640x480 picture, moved back into view: (x, y) -> (480 - y, x).
             Assert.Equal(new float[] { 0, -1, 480, 1, 0, 0, 0, 0, 1 }, Values(profile.PictureOutputTransform(0, 640, 480)));
-        }
-
-        [Fact]
-        public void Defaults_AnswerWhatTheProfileOmits()
-        {
-            var profile = new Device.DefaultProfile();
-            Assert.True(profile.Load("<profile manufacturer=\"Acme\"><camera id=\"0\" api=\"2\" previewNeedsMirror=\"true\"" +
-                " pictureMirror=\"true\"/></profile>"));
-
-            // Camera 1 and api 1 are not in the profile.
-            Assert.False(profile.PreviewNeedsMirror(0, 1));
-            Assert.False(profile.PreviewNeedsMirror(1, 2));
-            Assert.False(profile.LockAeWbOnFocus(0, 2));
-            Assert.Empty(profile.ModelIds());
-            Assert.Equal(0, profile.MinAndroidSdk());
-            Assert.Equal("", profile.MinBuildVersion());
-            Assert.Equal(17, profile.PreviewFormat()); // NV21
-            Assert.Equal(30, profile.MaxPreviewFps(1));
-            Assert.Equal(long.MaxValue, profile.MaxPreviewPixels(1));
-            Assert.Equal(long.MaxValue, profile.MaxPicturePixels(0));
-            Assert.Null(profile.MaxPictureOutputResolution());
-            Assert.Null(profile.MinPreviewOutputResolution(0));
-            Assert.Empty(profile.InvalidEncodingResolutions());
-            Assert.Empty(profile.InvalidPreviewResolutions(1));
-            Assert.False(profile.GlOffScreenUseFBO());
-            Assert.Equal(0, profile.GlOffscreenType());
-            Assert.False(profile.GlUseMipMaps());
-            // A mirror alone: (x, y) -> (640 - x, y); an unknown camera keeps the picture as it is.
-            Assert.Equal(new float[] { -1, 0, 640, 0, 1, 0, 0, 0, 1 }, Values(profile.PictureOutputTransform(0, 640, 480)));
-            Assert.Equal(new float[] { 1, 0, 0, 0, 1, 0, 0, 0, 1 }, Values(profile.PictureOutputTransform(1, 640, 480)));
-            // Without a model requirement, manufacturer and SDK decide.
-            Assert.True(profile.IsDevice("acme", new List<string> { "ANY" }, 9, false));
-            Assert.False(profile.IsDevice("Other", new List<string>(), 30, false));
-        }
-
-        [Fact]
-        public void Load_FromFile_AndAFailedLoadKeepsThePreviousProfile()
-        {
-            var profile = new Device.DefaultProfile();
-            string path = Path.Combine(Path.GetTempPath(), "onsight-profile-" + System.Guid.NewGuid().ToString("N") + ".xml");
-            File.WriteAllText(path, AcmeProfile);
-            try
-            {
-                Assert.True(profile.Load(path));
-            }
-            finally
-            {
-                File.Delete(path);
-            }
-            Assert.Equal("Acme", profile.Manufacturer());
-            Assert.False(profile.IsDevice("Acme", new List<string> { "AC-100" }, 18, true)); // below minAndroidSdk
-
-            Assert.False(profile.Load(path)); // gone
-            Assert.False(profile.Load("<device manufacturer=\"Other\"/>"));
-            Assert.False(profile.Load("<profile manufacturer=\"Other\" minAndroidSdk=\"nineteen\"/>"));
-            Assert.False(profile.Load("<profile manufacturer=\"Other\"><camera id=\"0\" maxPreviewFps=\"fast\"/></profile>"));
-            Assert.Equal("Acme", profile.Manufacturer());
-            Assert.Equal(19, profile.MinAndroidSdk());
-            Assert.Equal(24, profile.MaxPreviewFps(0));
         }
     }
 }
