@@ -1,7 +1,8 @@
 // Stand-in for the onsight Java library that the binding wraps (not available here): the state of
 // one still capture (file, quality, progress, error, aspects, overlay) and the still's processing:
 // JPEG bytes decoded through javax.imageio, transformed, cropped to the preview and output aspects,
-// labelled with the overlay, and JPEG files written through javax.imageio. The shutter sound is an in-memory flag and play count.
+// labelled with the overlay, and JPEG files written through javax.imageio. The shutter sound is an
+// in-memory flag and play count.
 package com.selrodex.onsight.core;
 
 import android.graphics.Bitmap;
