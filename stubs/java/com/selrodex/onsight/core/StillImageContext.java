@@ -199,7 +199,7 @@ public class StillImageContext {
     }
 
     /** Writes the image as a JPEG file (quality 0..100, clamped). */
-    static void writeJpeg(BufferedImage img, String filename, int quality) throws IOException {
+    private static void writeJpeg(BufferedImage img, String filename, int quality) throws IOException {
         ImageWriter writer = ImageIO.getImageWritersByFormatName("jpeg").next();
         ImageWriteParam param = writer.getDefaultWriteParam();
         param.setCompressionMode(ImageWriteParam.MODE_EXPLICIT);
