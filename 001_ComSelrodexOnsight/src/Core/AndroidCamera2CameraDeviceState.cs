@@ -80,6 +80,7 @@ namespace Com.Selrodex.Onsight.Core
 				// from it find this object.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				global::System.GC.KeepAlive (__self);
 			}
 
 #pragma warning disable 0649, 0169
@@ -786,6 +787,7 @@ namespace Com.Selrodex.Onsight.Core
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				global::System.GC.KeepAlive (__self);
 			}
 
 #pragma warning disable 0649, 0169
@@ -1687,6 +1689,7 @@ namespace Com.Selrodex.Onsight.Core
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				global::System.GC.KeepAlive (__self);
 			}
 
 #pragma warning disable 0649, 0169
@@ -2033,6 +2036,7 @@ namespace Com.Selrodex.Onsight.Core
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				global::System.GC.KeepAlive (__self);
 			}
 
 		}

@@ -51,6 +51,7 @@ namespace Com.Selrodex.Onsight.Core
                 var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
                 SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+                global::System.GC.KeepAlive (__self);
             }
 
             static Delegate cb_doTask;

@@ -551,6 +551,7 @@ namespace Com.Selrodex.Onsight.Cube
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			global::System.GC.KeepAlive (__self);
 		}
 
 		static Delegate cb_execute;
@@ -626,6 +627,7 @@ namespace Com.Selrodex.Onsight.Cube
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			global::System.GC.KeepAlive (__self);
 		}
 
 		static Delegate cb_execute;
@@ -702,6 +704,7 @@ namespace Com.Selrodex.Onsight.Cube
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			global::System.GC.KeepAlive (__self);
 		}
 
 		static Delegate cb_execute;
@@ -783,6 +786,7 @@ namespace Com.Selrodex.Onsight.Cube
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (__self);
 				// The copy-back and free happen only for a non-null p2.
 				if (p2 != null) {
 					// The Java array is copied back into p2 after construction, so any change the

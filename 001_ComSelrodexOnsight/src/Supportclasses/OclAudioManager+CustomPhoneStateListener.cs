@@ -57,6 +57,7 @@ namespace Com.Selrodex.Onsight.Supportclasses
     			// callbacks made during construction can find this peer.
     			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				global::System.GC.KeepAlive (__self);
 			}
 
 			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrodex/onsight/supportclasses/OclAudioManager$CustomPhoneStateListener", typeof (global::Com.Selrodex.Onsight.Supportclasses.OclAudioManager.CustomPhoneStateListener));

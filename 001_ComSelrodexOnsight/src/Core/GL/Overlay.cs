@@ -586,6 +586,7 @@ namespace Com.Selrodex.Onsight.Core.GL {
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				global::System.GC.KeepAlive (__self);
 			}
 
 			static Delegate cb_draw_Lcom_selrodex_onsight_core_gl_BasicGLProgram_II;
