@@ -98,8 +98,7 @@ namespace Java.Interop {
 		/// <summary>Allocates the Java object of the declaring type's class; FinishCreateInstance runs its constructor.</summary>
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
-			IntPtr cls = ClassFor (declaringType);
-			return new JniObjectReference (JNIEnv.StartCreateInstance (cls, IntPtr.Zero), JniObjectReferenceType.Local);
+			return new JniObjectReference (JNIEnv.StartCreateInstance (ClassFor (declaringType), IntPtr.Zero), JniObjectReferenceType.Local);
 		}
 
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
@@ -126,8 +125,8 @@ namespace Java.Interop {
 		/// threshold class of Mono.Android), so a bound subclass's Java override runs; else this members' class.</summary>
 		JniPeerMembers N (IJavaPeerable self)
 		{
-			var j = self.JniPeerMembers;
-			return j != null && j != members && members.ManagedPeerType.IsAssignableFrom (j.ManagedPeerType) ? j : members;
+			var own = self.JniPeerMembers;
+			return own != null && own != members && members.ManagedPeerType.IsAssignableFrom (own.ManagedPeerType) ? own : members;
 		}
 		IntPtr NC (IJavaPeerable self) => N (self).Class;
 		IntPtr NM (IJavaPeerable self, string id) => N (self).Id (id, false, false);

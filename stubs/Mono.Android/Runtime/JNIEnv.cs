@@ -294,7 +294,7 @@ namespace Android.Runtime {
 
 		/// <summary>The string or peer of the given type for an element's local reference, which it releases.</summary>
 		internal static object FromLocalHandle (IntPtr item, Type type) => type == typeof (string)
-			? (object) GetString (item, JniHandleOwnership.TransferLocalRef)
+			? GetString (item, JniHandleOwnership.TransferLocalRef)
 			: Java.Lang.Object.GetObject (item, JniHandleOwnership.TransferLocalRef, type);
 
 		internal static IntPtr GetObjectArrayElement (IntPtr array, int index) => JniFunctions.GetObjectArrayElement (Env, array, index);

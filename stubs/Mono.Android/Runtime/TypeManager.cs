@@ -181,8 +181,7 @@ namespace Android.Runtime {
 			var interfaces = GetOwnJniName (type) != null ? new string [0]
 				: type.GetInterfaces ().Select (GetOwnJniName).Where (n => n != null).Distinct ().ToArray ();
 			if (interfaces.Length == 0) {
-				IntPtr objectClass = GetClass ("java/lang/Object");
-				IntPtr o = JNIEnv.StartCreateInstance (objectClass, IntPtr.Zero);
+				IntPtr o = JNIEnv.StartCreateInstance (GetClass ("java/lang/Object"), IntPtr.Zero);
 				JNIEnv.FinishCreateInstance (o, "()V");
 				return o;
 			}

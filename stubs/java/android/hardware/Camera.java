@@ -44,8 +44,8 @@ public class Camera {
 
         private Size size(String v) {
             if (v == null) return null;
-            int x = v.indexOf('x');
-            return mCamera.new Size(Integer.parseInt(v.substring(0, x)), Integer.parseInt(v.substring(x + 1)));
+            int separator = v.indexOf('x');
+            return mCamera.new Size(Integer.parseInt(v.substring(0, separator)), Integer.parseInt(v.substring(separator + 1)));
         }
 
         private List<Size> sizes(String key) {

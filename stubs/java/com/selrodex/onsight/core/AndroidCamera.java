@@ -208,10 +208,10 @@ public class AndroidCamera implements Camera.AutoFocusCallback, Camera.AutoFocus
             List<int[]> ranges = params.getSupportedPreviewFpsRange();
             int[] best = null;
             long bestScore = Long.MAX_VALUE;
-            int w = wantedFps * 1000;
+            int wantedMilliFps = wantedFps * 1000;
             if (ranges != null) for (int[] r : ranges) {
                 if (maxFps > 0 && r[1] > maxFps * 1000) continue;
-                long score = r[0] <= w && w <= r[1] ? r[1] - r[0] : 1_000_000_000L + Math.abs(r[1] - w);
+                long score = r[0] <= wantedMilliFps && wantedMilliFps <= r[1] ? r[1] - r[0] : 1_000_000_000L + Math.abs(r[1] - wantedMilliFps);
                 if (score < bestScore) { best = r; bestScore = score; }
             }
             if (best == null) return -1;

@@ -52,7 +52,7 @@ public class AndroidCamera2 implements IAndroidCamera {
     float mStillMaxHeight;
     Resolution mStillResolution;
     String mStillPath;
-    int mJpegQuality = 90;
+    int mJpegQuality = StillImageContext.DEFAULT_JPEG_QUALITY;
     int mStillState = STILL_STOPPED;
     int mStillError = ERROR_NONE;
 

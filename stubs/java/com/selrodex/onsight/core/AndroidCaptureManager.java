@@ -301,9 +301,9 @@ public class AndroidCaptureManager {
 
     /** Zooms to level (factor MIN + level / 10), clamped to 0..getMaxZoomLevel(); true when it was in range. */
     public static boolean setZoom(int level) {
-        int l = Math.max(0, Math.min(getMaxZoomLevel(), level));
-        setZoomFactor(MIN_ZOOM_FACTOR + l / (float) ZOOM_LEVELS_PER_UNIT);
-        return l == level;
+        int clamped = Math.max(0, Math.min(getMaxZoomLevel(), level));
+        setZoomFactor(MIN_ZOOM_FACTOR + clamped / (float) ZOOM_LEVELS_PER_UNIT);
+        return clamped == level;
     }
 
     /** Sets the zoom factor clamped to MIN_ZOOM_FACTOR..the maximum; true when it was in range. */
@@ -552,7 +552,7 @@ public class AndroidCaptureManager {
             else color = i < data.length ? 0xFF000000 | (data[i] & 0xFF) * 0x010101 : 0xFF000000;
             b.setPixel(i % width, i / width, color);
         }
-        StillImageContext.saveBitmapToJpeg(b, path, 90);
+        StillImageContext.saveBitmapToJpeg(b, path, StillImageContext.DEFAULT_JPEG_QUALITY);
     }
 
     /** An iOD frame is ready: counted, and passed on to the renderer when there is one. */

@@ -166,8 +166,8 @@ public class Device {
         /** The first <camera> with this id whose api is absent or equal (api < 0: any api). */
         private Element camera(int id, int api) {
             for (Element e : children(mRoot, "camera")) {
-                String a = e.getAttribute("api");
-                if (e.getAttribute("id").equals("" + id) && (api < 0 || a.isEmpty() || a.equals("" + api))) return e;
+                String cameraApi = e.getAttribute("api");
+                if (e.getAttribute("id").equals("" + id) && (api < 0 || cameraApi.isEmpty() || cameraApi.equals("" + api))) return e;
             }
             return null;
         }
