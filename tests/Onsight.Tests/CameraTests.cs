@@ -33,8 +33,8 @@ namespace Onsight.Tests
             Assert.Equal(new[] { true, false, true, false }, new[] {
                 Utils2.IsFocusAtPointSupported("0"), Utils2.IsFocusAtPointSupported("1"), Utils2.HasIlluminationRing("0"), Utils2.HasIlluminationRing("1") });
             // Preview of the still's aspect: 4:3 on the back camera.
-            var back = Utils2.ChooseResolutions("0");
-            Assert.Equal("1440x1080 3264x2448", SizeText((Size) back.First) + " " + SizeText((Size) back.Second));
+            var sizes = Utils2.ChooseResolutions("0");
+            Assert.Equal("1440x1080 3264x2448", SizeText((Size) sizes.First) + " " + SizeText((Size) sizes.Second));
 
             try
             {
@@ -271,7 +271,7 @@ namespace Onsight.Tests
             new AndroidCamera2.StillCaptureSessionCallback(camera, session);
             session.EndCaptureProcess();
             session.Close();
-            back.OnError(null, (CameraError) 4);
+            back.OnError(null, CameraError.CameraDevice);
             Assert.Null(back.PreviewRequestBuilder);
 
             // The front camera has no flash.

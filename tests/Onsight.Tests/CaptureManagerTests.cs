@@ -169,9 +169,9 @@ namespace Onsight.Tests
                 Assert.True(Acm.OpenMainCamera());
                 Assert.Equal(20, Acm.MaxZoomLevel);
                 Assert.True(Acm.SetZoom(5));
-                var zoom = new Acm.ZoomThread();
-                zoom.SetZoomDir(4);
-                zoom.Run();
+                var zoomThread = new Acm.ZoomThread();
+                zoomThread.SetZoomDir(4);
+                zoomThread.Run();
                 Assert.Equal(1.6f, Acm.ZoomFactor, 3);
                 Assert.False(Acm.SetZoomFactor(9f));
                 Assert.Equal(3f, Acm.ZoomFactor, 3);

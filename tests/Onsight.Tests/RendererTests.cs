@@ -137,10 +137,10 @@ namespace Onsight.Tests
 
             var decoder = new DecoderTexture(renderer);
             decoder.SetTextureResolution(400, 300);
-            var snapshot = new AndroidRenderer.TakeSnapshotHandler(renderer, decoder, 90, 1f);
-            Assert.Null(snapshot.Bitmap);
-            snapshot.Run();
-            AssertSize(300, 400, snapshot.Bitmap);
+            var snapshotHandler = new AndroidRenderer.TakeSnapshotHandler(renderer, decoder, 90, 1f);
+            Assert.Null(snapshotHandler.Bitmap);
+            snapshotHandler.Run();
+            AssertSize(300, 400, snapshotHandler.Bitmap);
         }
     }
 }
