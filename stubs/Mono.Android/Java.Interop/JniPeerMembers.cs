@@ -118,47 +118,47 @@ namespace Java.Interop {
 		/// <summary>A peer of exactly this type is called virtually; a managed subclass reaches this class's method non-virtually.</summary>
 		bool Virtual (IJavaPeerable self) => self.GetType () == members.ManagedPeerType;
 
-		IntPtr H (IJavaPeerable self) => self.PeerReference.Handle;
-		IntPtr M (string id) => members.Id (id, false, false);
+		IntPtr PeerHandle (IJavaPeerable self) => self.PeerReference.Handle;
+		IntPtr MethodId (string id) => members.Id (id, false, false);
 
 		/// <summary>Where a non-virtual call goes: the most derived bound class of the peer (its own JniPeerMembers, the
 		/// threshold class of Mono.Android), so a bound subclass's Java override runs; else this members' class.</summary>
-		JniPeerMembers N (IJavaPeerable self)
+		JniPeerMembers NonvirtualMembers (IJavaPeerable self)
 		{
 			var own = self.JniPeerMembers;
 			return own != null && own != members && members.ManagedPeerType.IsAssignableFrom (own.ManagedPeerType) ? own : members;
 		}
-		IntPtr NC (IJavaPeerable self) => N (self).Class;
-		IntPtr NM (IJavaPeerable self, string id) => N (self).Id (id, false, false);
+		IntPtr NonvirtualClass (IJavaPeerable self) => NonvirtualMembers (self).Class;
+		IntPtr NonvirtualMethodId (IJavaPeerable self, string id) => NonvirtualMembers (self).Id (id, false, false);
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
-			if (Virtual (self)) JNIEnv.CallVoidMethod (H (self), M (encodedMember), (JValue*) parameters);
-			else JNIEnv.CallNonvirtualVoidMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
+			if (Virtual (self)) JNIEnv.CallVoidMethod (PeerHandle (self), MethodId (encodedMember), (JValue*) parameters);
+			else JNIEnv.CallNonvirtualVoidMethod (PeerHandle (self), NonvirtualClass (self), NonvirtualMethodId (self, encodedMember), (JValue*) parameters);
 		}
 
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Virtual (self) ? JNIEnv.CallBooleanMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualBooleanMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
+			Virtual (self) ? JNIEnv.CallBooleanMethod (PeerHandle (self), MethodId (encodedMember), (JValue*) parameters)
+				: JNIEnv.CallNonvirtualBooleanMethod (PeerHandle (self), NonvirtualClass (self), NonvirtualMethodId (self, encodedMember), (JValue*) parameters);
 
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			JNIEnv.CallBooleanMethod (H (self), M (encodedMember), (JValue*) parameters);
+			JNIEnv.CallBooleanMethod (PeerHandle (self), MethodId (encodedMember), (JValue*) parameters);
 
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Virtual (self) ? JNIEnv.CallIntMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualIntMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
+			Virtual (self) ? JNIEnv.CallIntMethod (PeerHandle (self), MethodId (encodedMember), (JValue*) parameters)
+				: JNIEnv.CallNonvirtualIntMethod (PeerHandle (self), NonvirtualClass (self), NonvirtualMethodId (self, encodedMember), (JValue*) parameters);
 
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Virtual (self) ? JNIEnv.CallLongMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualLongMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
+			Virtual (self) ? JNIEnv.CallLongMethod (PeerHandle (self), MethodId (encodedMember), (JValue*) parameters)
+				: JNIEnv.CallNonvirtualLongMethod (PeerHandle (self), NonvirtualClass (self), NonvirtualMethodId (self, encodedMember), (JValue*) parameters);
 
 		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Virtual (self) ? JNIEnv.CallFloatMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualFloatMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters);
+			Virtual (self) ? JNIEnv.CallFloatMethod (PeerHandle (self), MethodId (encodedMember), (JValue*) parameters)
+				: JNIEnv.CallNonvirtualFloatMethod (PeerHandle (self), NonvirtualClass (self), NonvirtualMethodId (self, encodedMember), (JValue*) parameters);
 
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			new JniObjectReference (Virtual (self) ? JNIEnv.CallObjectMethod (H (self), M (encodedMember), (JValue*) parameters)
-				: JNIEnv.CallNonvirtualObjectMethod (H (self), NC (self), NM (self, encodedMember), (JValue*) parameters), JniObjectReferenceType.Local);
+			new JniObjectReference (Virtual (self) ? JNIEnv.CallObjectMethod (PeerHandle (self), MethodId (encodedMember), (JValue*) parameters)
+				: JNIEnv.CallNonvirtualObjectMethod (PeerHandle (self), NonvirtualClass (self), NonvirtualMethodId (self, encodedMember), (JValue*) parameters), JniObjectReferenceType.Local);
 	}
 
 	public sealed unsafe class JniStaticMethods {
@@ -166,13 +166,13 @@ namespace Java.Interop {
 
 		internal JniStaticMethods (JniPeerMembers members) { this.members = members; }
 
-		IntPtr M (string id) => members.Id (id, true, false);
+		IntPtr MethodId (string id) => members.Id (id, true, false);
 
-		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticVoidMethod (members.Class, M (encodedMember), (JValue*) parameters);
-		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticBooleanMethod (members.Class, M (encodedMember), (JValue*) parameters);
-		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticIntMethod (members.Class, M (encodedMember), (JValue*) parameters);
+		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticVoidMethod (members.Class, MethodId (encodedMember), (JValue*) parameters);
+		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticBooleanMethod (members.Class, MethodId (encodedMember), (JValue*) parameters);
+		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => JNIEnv.CallStaticIntMethod (members.Class, MethodId (encodedMember), (JValue*) parameters);
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
-			new JniObjectReference (JNIEnv.CallStaticObjectMethod (members.Class, M (encodedMember), (JValue*) parameters), JniObjectReferenceType.Local);
+			new JniObjectReference (JNIEnv.CallStaticObjectMethod (members.Class, MethodId (encodedMember), (JValue*) parameters), JniObjectReferenceType.Local);
 	}
 
 	public sealed class JniInstanceFields {
@@ -180,20 +180,20 @@ namespace Java.Interop {
 
 		internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
 
-		IntPtr F (string id) => members.Id (id, false, true);
-		static IntPtr H (IJavaPeerable self) => self.PeerReference.Handle;
+		IntPtr FieldId (string id) => members.Id (id, false, true);
+		static IntPtr PeerHandle (IJavaPeerable self) => self.PeerReference.Handle;
 
-		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => JniFunctions.GetBooleanField (JniFunctions.Env, H (self), F (encodedMember)) != 0;
-		public int GetInt32Value (string encodedMember, IJavaPeerable self) => JniFunctions.GetIntField (JniFunctions.Env, H (self), F (encodedMember));
-		public long GetInt64Value (string encodedMember, IJavaPeerable self) => JniFunctions.GetLongField (JniFunctions.Env, H (self), F (encodedMember));
-		public float GetSingleValue (string encodedMember, IJavaPeerable self) => JniFunctions.GetFloatField (JniFunctions.Env, H (self), F (encodedMember));
+		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => JniFunctions.GetBooleanField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember)) != 0;
+		public int GetInt32Value (string encodedMember, IJavaPeerable self) => JniFunctions.GetIntField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember));
+		public long GetInt64Value (string encodedMember, IJavaPeerable self) => JniFunctions.GetLongField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember));
+		public float GetSingleValue (string encodedMember, IJavaPeerable self) => JniFunctions.GetFloatField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember));
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) =>
-			new JniObjectReference (JniFunctions.GetObjectField (JniFunctions.Env, H (self), F (encodedMember)), JniObjectReferenceType.Local);
+			new JniObjectReference (JniFunctions.GetObjectField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember)), JniObjectReferenceType.Local);
 
-		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => JniFunctions.SetBooleanField (JniFunctions.Env, H (self), F (encodedMember), (byte) (value ? 1 : 0));
-		public void SetValue (string encodedMember, IJavaPeerable self, int value) => JniFunctions.SetIntField (JniFunctions.Env, H (self), F (encodedMember), value);
-		public void SetValue (string encodedMember, IJavaPeerable self, long value) => JniFunctions.SetLongField (JniFunctions.Env, H (self), F (encodedMember), value);
-		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => JniFunctions.SetObjectField (JniFunctions.Env, H (self), F (encodedMember), value.Handle);
+		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => JniFunctions.SetBooleanField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember), (byte) (value ? 1 : 0));
+		public void SetValue (string encodedMember, IJavaPeerable self, int value) => JniFunctions.SetIntField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember), value);
+		public void SetValue (string encodedMember, IJavaPeerable self, long value) => JniFunctions.SetLongField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember), value);
+		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => JniFunctions.SetObjectField (JniFunctions.Env, PeerHandle (self), FieldId (encodedMember), value.Handle);
 	}
 
 	public sealed class JniStaticFields {
@@ -201,11 +201,11 @@ namespace Java.Interop {
 
 		internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
-		IntPtr F (string id) => members.Id (id, true, true);
+		IntPtr FieldId (string id) => members.Id (id, true, true);
 
-		public int GetInt32Value (string encodedMember) => JniFunctions.GetStaticIntField (JniFunctions.Env, members.Class, F (encodedMember));
+		public int GetInt32Value (string encodedMember) => JniFunctions.GetStaticIntField (JniFunctions.Env, members.Class, FieldId (encodedMember));
 		public JniObjectReference GetObjectValue (string encodedMember) =>
-			new JniObjectReference (JniFunctions.GetStaticObjectField (JniFunctions.Env, members.Class, F (encodedMember)), JniObjectReferenceType.Local);
-		public void SetValue (string encodedMember, int value) => JniFunctions.SetStaticIntField (JniFunctions.Env, members.Class, F (encodedMember), value);
+			new JniObjectReference (JniFunctions.GetStaticObjectField (JniFunctions.Env, members.Class, FieldId (encodedMember)), JniObjectReferenceType.Local);
+		public void SetValue (string encodedMember, int value) => JniFunctions.SetStaticIntField (JniFunctions.Env, members.Class, FieldId (encodedMember), value);
 	}
 }
