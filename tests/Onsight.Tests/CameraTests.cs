@@ -7,8 +7,8 @@ using Android.OS;
 using Com.Selrodex.Onsight.Core;
 using Xunit;
 using Camera1 = Android.Hardware.Camera;
-using Utils1 = Com.Selrodex.Onsight.Core.AndroidCamera.CameraUtils;
-using Utils2 = Com.Selrodex.Onsight.Core.AndroidCamera2.CameraUtils;
+using Camera1Utils = Com.Selrodex.Onsight.Core.AndroidCamera.CameraUtils;
+using Camera2Utils = Com.Selrodex.Onsight.Core.AndroidCamera2.CameraUtils;
 using static Com.Selrodex.Onsight.Core.AndroidCaptureManager;
 using Size = Android.Util.Size;
 
@@ -25,29 +25,29 @@ namespace Onsight.Tests
                 AndroidCamera.GetMinIlluminationLevel("0"), AndroidCamera.GetMaxIlluminationLevel("0"), AndroidCamera.GetSupportedIlluminationModes("0"),
                 AndroidCamera2.GetMinIlluminationLevel("1"), AndroidCamera2.GetMaxIlluminationLevel("1"), AndroidCamera2.GetSupportedIlluminationModes("1") });
 
-            Assert.Equal(new[] { "0", "1" }, Utils2.GetCameraIdList());
-            Assert.Equal("0", Utils2.MainCameraId);
-            Assert.NotNull(Utils2.CameraManager);
-            Utils2.UpdateCharacteristicsMap();
-            Assert.NotNull(Utils2.GetCameraCharacteristics("1"));
+            Assert.Equal(new[] { "0", "1" }, Camera2Utils.GetCameraIdList());
+            Assert.Equal("0", Camera2Utils.MainCameraId);
+            Assert.NotNull(Camera2Utils.CameraManager);
+            Camera2Utils.UpdateCharacteristicsMap();
+            Assert.NotNull(Camera2Utils.GetCameraCharacteristics("1"));
             Assert.Equal(new[] { true, false, true, false }, new[] {
-                Utils2.IsFocusAtPointSupported("0"), Utils2.IsFocusAtPointSupported("1"), Utils2.HasIlluminationRing("0"), Utils2.HasIlluminationRing("1") });
+                Camera2Utils.IsFocusAtPointSupported("0"), Camera2Utils.IsFocusAtPointSupported("1"), Camera2Utils.HasIlluminationRing("0"), Camera2Utils.HasIlluminationRing("1") });
             // Preview of the still's aspect: 4:3 on the back camera.
-            var sizes = Utils2.ChooseResolutions("0");
+            var sizes = Camera2Utils.ChooseResolutions("0");
             Assert.Equal("1440x1080 3264x2448", SizeText((Size) sizes.First) + " " + SizeText((Size) sizes.Second));
 
             try
             {
-                Assert.True(Utils2.SetIlluminationLevel(7));
-                Assert.False(Utils2.SetIlluminationLevel(11));
-                Assert.Equal(7, Utils2.IlluminationLevel);
-                Utils2.IlluminationState = true;
-                Assert.True(Utils2.IlluminationState);
+                Assert.True(Camera2Utils.SetIlluminationLevel(7));
+                Assert.False(Camera2Utils.SetIlluminationLevel(11));
+                Assert.Equal(7, Camera2Utils.IlluminationLevel);
+                Camera2Utils.IlluminationState = true;
+                Assert.True(Camera2Utils.IlluminationState);
             }
             finally
             {
-                Utils2.IlluminationState = false;
-                Utils2.SetIlluminationLevel(1);
+                Camera2Utils.IlluminationState = false;
+                Camera2Utils.SetIlluminationLevel(1);
             }
         }
 
@@ -146,12 +146,12 @@ namespace Onsight.Tests
                 camera1.IlluminationMode = false;
 
                 camera2.IlluminationMode = true;
-                Assert.True(Utils2.IlluminationState);
+                Assert.True(Camera2Utils.IlluminationState);
                 camera2.SetFlashTrackIllumMode(true);
                 Assert.True(handler.TorchState);
                 // Switching to the front camera switches the ring off; that camera has no flash.
                 Assert.True(camera2.Open("1"));
-                Assert.False(Utils2.IlluminationState);
+                Assert.False(Camera2Utils.IlluminationState);
                 camera2.FlashMode = AndroidCameraFlashMode.On;
                 Assert.Same(AndroidCameraFlashMode.Off, camera2.FlashMode);
             }
@@ -159,7 +159,7 @@ namespace Onsight.Tests
             {
                 camera1.Close(true);
                 camera2.Close(true);
-                Utils2.SetIlluminationLevel(1);
+                Camera2Utils.SetIlluminationLevel(1);
             }
         }
 
@@ -214,10 +214,10 @@ namespace Onsight.Tests
         {
             var device = new Camera1();
             var sizes = new[] { new Camera1.Size(device, 1920, 1080), new Camera1.Size(device, 1280, 720), new Camera1.Size(device, 640, 480) };
-            Assert.Equal("1280x720", ResText(Utils1.ChooseResolution(sizes, new Resolution(1920, 1080), 1280 * 720, false)));
-            Assert.True(Utils1.SupportsMode("macro", new[] { "auto", "macro" }));
-            Assert.Contains("java.lang.Exception: boom", Utils1.GetExceptionStackTraceString(new Java.Lang.Exception("boom")));
-            Assert.Equal(3, Utils1.GetSupportedIlluminationModes(0));
+            Assert.Equal("1280x720", ResText(Camera1Utils.ChooseResolution(sizes, new Resolution(1920, 1080), 1280 * 720, false)));
+            Assert.True(Camera1Utils.SupportsMode("macro", new[] { "auto", "macro" }));
+            Assert.Contains("java.lang.Exception: boom", Camera1Utils.GetExceptionStackTraceString(new Java.Lang.Exception("boom")));
+            Assert.Equal(3, Camera1Utils.GetSupportedIlluminationModes(0));
 
             var p = new Camera1.Parameters();
             p.Set("preview-size-values", "1920x1080,1440x1080,640x480");
@@ -227,17 +227,17 @@ namespace Onsight.Tests
             p.Set("focus-mode-values", "auto,macro");
             p.Set("auto-exposure-lock-supported", "true");
 
-            Assert.Equal("1440x1080", ResText(Utils1.ChoosePreviewResolution(0, p, new Resolution(1280, 960), Utils1.NoPixelMaximum)));
+            Assert.Equal("1440x1080", ResText(Camera1Utils.ChoosePreviewResolution(0, p, new Resolution(1280, 960), Camera1Utils.NoPixelMaximum)));
             Assert.Equal("1440x1080", p.Get("preview-size"));
-            Assert.Equal("1920x1080", ResText(Utils1.ChoosePictureResolution(0, p, new Resolution(3264, 2448), 3000000)));
-            Assert.Equal(24, Utils1.ChooseFps(0, 25, p, 0));
-            Assert.Equal(30, Utils1.ChooseFpsRange(0, 20, p, 0));
+            Assert.Equal("1920x1080", ResText(Camera1Utils.ChoosePictureResolution(0, p, new Resolution(3264, 2448), 3000000)));
+            Assert.Equal(24, Camera1Utils.ChooseFps(0, 25, p, 0));
+            Assert.Equal(30, Camera1Utils.ChooseFpsRange(0, 20, p, 0));
             Assert.Equal("7000,30000", p.Get("preview-fps-range"));
             // A focus mode that the camera lacks is refused.
-            Assert.False(Utils1.ChooseFocusMode(p, "infinity"));
-            Assert.True(Utils1.ChooseFocusMode(p, "macro"));
+            Assert.False(Camera1Utils.ChooseFocusMode(p, "infinity"));
+            Assert.True(Camera1Utils.ChooseFocusMode(p, "macro"));
             Assert.Equal("macro", p.Get("focus-mode"));
-            Utils1.LockAewb(0, 3, p, true);
+            Camera1Utils.LockAewb(0, 3, p, true);
             Assert.Equal("true", p.Get("auto-exposure-lock"));
         }
 
@@ -257,8 +257,8 @@ namespace Onsight.Tests
             Assert.False(handler.SetTorchState("1", true));
             Assert.True(handler.ReleaseCamera(true, null));
 
-            var sizes = Utils2.ChooseResolutions("0");
-            var back = new AndroidCamera2.CameraDeviceState(camera, handler, Utils2.GetCameraCharacteristics("0"), (Size) sizes.First, (Size) sizes.Second);
+            var sizes = Camera2Utils.ChooseResolutions("0");
+            var back = new AndroidCamera2.CameraDeviceState(camera, handler, Camera2Utils.GetCameraCharacteristics("0"), (Size) sizes.First, (Size) sizes.Second);
             Assert.Null(back.PreviewRequestBuilder);
             back.OnOpened(null);
             Assert.NotNull(back.PreviewRequestBuilder);
@@ -275,7 +275,7 @@ namespace Onsight.Tests
             Assert.Null(back.PreviewRequestBuilder);
 
             // The front camera has no flash.
-            var front = new AndroidCamera2.CameraDeviceState(camera, handler, Utils2.GetCameraCharacteristics("1"), (Size) sizes.First, (Size) sizes.Second);
+            var front = new AndroidCamera2.CameraDeviceState(camera, handler, Camera2Utils.GetCameraCharacteristics("1"), (Size) sizes.First, (Size) sizes.Second);
             front.OnOpened(null);
             Assert.False(front.SetFlashMode(AndroidCameraFlashMode.On));
             front.OnDisconnected(null);
